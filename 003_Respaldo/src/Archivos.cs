@@ -750,7 +750,7 @@ namespace Respaldo
                 {
                     fichero.Estado = estado.ToString();
                     database.fichero.Attach(fichero);
-                    database.ObjectStateManager.ChangeObjectState(fichero, System.Data.EntityState.Modified);
+                    database.ObjectStateManager.ChangeObjectState(fichero, System.Data.Entity.EntityState.Modified);
                     database.SaveChanges();
                 }
                 catch (Exception exc)

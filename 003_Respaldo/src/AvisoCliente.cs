@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Respaldo.Datos;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace Respaldo
 {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Data.Common;
 using System.Data;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using Starksoft.Net.Ftp;
@@ -440,7 +440,7 @@ namespace Respaldo
                     // GetFicherosDesdeBaseDatos, so each one must be attached to this context
                     // before it can be deleted. With an empty list, SaveChanges has nothing to do.
                     respaldoEntities.fichero.Attach(fichero);
-                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, EntityState.Modified);
+                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, System.Data.Entity.EntityState.Modified);
                     respaldoEntities.DeleteObject(fichero);
                 }
 
@@ -462,7 +462,7 @@ namespace Respaldo
                 {
                     fichero.Estado = EstadoRespaldo.PorRespaldar.ToString();
                     respaldoEntities.fichero.Attach(fichero);
-                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, EntityState.Modified);
+                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, System.Data.Entity.EntityState.Modified);
                     archivo.ArchivoActual = posFichero;
                     this.OnActualizandoArchivo(this, archivo);
                     posFichero++;
@@ -1276,7 +1276,7 @@ namespace Respaldo
                     // Modified writes every column, including TamanoRespaldo and FechaRespaldo set
                     // by the caller.
                     respaldoEntities.fichero.Attach(fichero);
-                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, EntityState.Modified);
+                    respaldoEntities.ObjectStateManager.ChangeObjectState(fichero, System.Data.Entity.EntityState.Modified);
                     respaldoEntities.SaveChanges();
                 }
                 catch (Exception ex)

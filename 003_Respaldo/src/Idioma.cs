@@ -1,6 +1,6 @@
 using System.Linq;
 using Respaldo.Datos;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace Respaldo
 {

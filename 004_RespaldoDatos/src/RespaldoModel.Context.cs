@@ -1,8 +1,8 @@
 namespace Respaldo.Datos
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     /// <summary>
     /// Object context over the backup database, exposing the folder, file, month-day, weekday and

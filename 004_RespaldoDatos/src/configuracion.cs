@@ -7,9 +7,9 @@ namespace Respaldo.Datos
     /// included, is written whenever the entity is serialized.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RespaldoModel", Name="configuracion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RespaldoModel", Name="configuracion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class configuracion : global::System.Data.Objects.DataClasses.EntityObject
+    public class configuracion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Factory for a new, detached instance. It sets only the key, the one property the model
@@ -34,7 +34,7 @@ namespace Respaldo.Datos
         /// EntityKeyProperty=true with IsNullable=false: this value identifies the record to the
         /// context. It is a plain int, so a new instance holds 0 until a value is given.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ConfiguracionID
         {
@@ -53,7 +53,7 @@ namespace Respaldo.Datos
                     ReportPropertyChanging("ConfiguracionID");
                     // For a non-nullable int, SetValidValue returns the value as passed. No range
                     // or sign check is made.
-                    _ConfiguracionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConfiguracionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConfiguracionID");
                 }
             }
@@ -65,7 +65,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _Servidor;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Servidor
         {
@@ -83,7 +83,7 @@ namespace Respaldo.Datos
                 // The second argument true lets null through. With false, SetValidValue throws
                 // ConstraintException on null, so this flag has to agree with IsNullable=true in
                 // the attribute above.
-                _Servidor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Servidor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 // The name passed to both calls must be the property name exactly as declared in
                 // the model. The state manager rejects a name it cannot find, so renaming the
                 // property alone breaks every assignment.
@@ -92,7 +92,7 @@ namespace Respaldo.Datos
         }
         private string _Usuario;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Usuario
         {
@@ -103,7 +103,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Usuario");
-                _Usuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Usuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Usuario");
             }
         }
@@ -112,7 +112,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _Password;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Password
         {
@@ -123,14 +123,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Password");
             }
         }
 
         private string _Estado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Estado
         {
@@ -141,7 +141,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Estado");
-                _Estado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Estado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Estado");
             }
         }
@@ -151,7 +151,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _Tiempo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Tiempo
         {
@@ -164,7 +164,7 @@ namespace Respaldo.Datos
                 ReportPropertyChanging("Tiempo");
                 // For nullable value types SetValidValue takes no flag and returns the value as
                 // passed, null included.
-                _Tiempo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Tiempo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Tiempo");
             }
         }
@@ -175,7 +175,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<byte> _MostrarConfiguracion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<byte> MostrarConfiguracion
         {
@@ -186,14 +186,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("MostrarConfiguracion");
-                _MostrarConfiguracion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MostrarConfiguracion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MostrarConfiguracion");
             }
         }
 
         private string _ServidorActualizaciones;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ServidorActualizaciones
         {
@@ -204,14 +204,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("ServidorActualizaciones");
-                _ServidorActualizaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ServidorActualizaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ServidorActualizaciones");
             }
         }
 
         private string _UsuarioActualizacion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UsuarioActualizacion
         {
@@ -222,7 +222,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("UsuarioActualizacion");
-                _UsuarioActualizacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UsuarioActualizacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UsuarioActualizacion");
             }
         }
@@ -232,7 +232,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _PasswordActualizacion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordActualizacion
         {
@@ -243,7 +243,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("PasswordActualizacion");
-                _PasswordActualizacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PasswordActualizacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PasswordActualizacion");
             }
         }
@@ -253,7 +253,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _TiempoActualizacion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> TiempoActualizacion
         {
@@ -264,7 +264,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("TiempoActualizacion");
-                _TiempoActualizacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TiempoActualizacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TiempoActualizacion");
             }
         }
@@ -274,7 +274,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<byte> _ActivadaActualizacion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<byte> ActivadaActualizacion
         {
@@ -285,14 +285,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("ActivadaActualizacion");
-                _ActivadaActualizacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ActivadaActualizacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ActivadaActualizacion");
             }
         }
 
         private string _DirectorioActualizacion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DirectorioActualizacion
         {
@@ -303,7 +303,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("DirectorioActualizacion");
-                _DirectorioActualizacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DirectorioActualizacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DirectorioActualizacion");
             }
         }
@@ -313,7 +313,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _Licencia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Licencia
         {
@@ -324,14 +324,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Licencia");
-                _Licencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Licencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Licencia");
             }
         }
 
         private string _PasswordAdmin;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordAdmin
         {
@@ -342,7 +342,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("PasswordAdmin");
-                _PasswordAdmin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PasswordAdmin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PasswordAdmin");
             }
         }
@@ -354,7 +354,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _UsarFTPSeguro;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> UsarFTPSeguro
         {
@@ -365,7 +365,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("UsarFTPSeguro");
-                _UsarFTPSeguro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UsarFTPSeguro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UsarFTPSeguro");
             }
         }
@@ -376,7 +376,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _NotificarNuevosModificados;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> NotificarNuevosModificados
         {
@@ -387,14 +387,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("NotificarNuevosModificados");
-                _NotificarNuevosModificados = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotificarNuevosModificados = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotificarNuevosModificados");
             }
         }
 
         private global::System.Nullable<bool> _NotificarInicioProceso;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> NotificarInicioProceso
         {
@@ -405,14 +405,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("NotificarInicioProceso");
-                _NotificarInicioProceso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotificarInicioProceso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotificarInicioProceso");
             }
         }
 
         private global::System.Nullable<bool> _NotificarArchivoNoRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> NotificarArchivoNoRespaldado
         {
@@ -423,14 +423,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("NotificarArchivoNoRespaldado");
-                _NotificarArchivoNoRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotificarArchivoNoRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotificarArchivoNoRespaldado");
             }
         }
 
         private global::System.Nullable<bool> _NotificarFalloRespaldo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> NotificarFalloRespaldo
         {
@@ -441,14 +441,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("NotificarFalloRespaldo");
-                _NotificarFalloRespaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotificarFalloRespaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotificarFalloRespaldo");
             }
         }
 
         private global::System.Nullable<bool> _NotificarRespaldoTerminado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> NotificarRespaldoTerminado
         {
@@ -459,14 +459,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("NotificarRespaldoTerminado");
-                _NotificarRespaldoTerminado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotificarRespaldoTerminado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotificarRespaldoTerminado");
             }
         }
 
         private global::System.Nullable<bool> _CorreoCantidadRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> CorreoCantidadRespaldado
         {
@@ -477,14 +477,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoCantidadRespaldado");
-                _CorreoCantidadRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoCantidadRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoCantidadRespaldado");
             }
         }
 
         private global::System.Nullable<bool> _CorreoDetalleRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> CorreoDetalleRespaldado
         {
@@ -495,14 +495,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoDetalleRespaldado");
-                _CorreoDetalleRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoDetalleRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoDetalleRespaldado");
             }
         }
 
         private global::System.Nullable<bool> _CorreoCantidadNoRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> CorreoCantidadNoRespaldado
         {
@@ -513,14 +513,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoCantidadNoRespaldado");
-                _CorreoCantidadNoRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoCantidadNoRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoCantidadNoRespaldado");
             }
         }
 
         private global::System.Nullable<bool> _CorreoDetalleNoRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> CorreoDetalleNoRespaldado
         {
@@ -531,7 +531,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoDetalleNoRespaldado");
-                _CorreoDetalleNoRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoDetalleNoRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoDetalleNoRespaldado");
             }
         }
@@ -542,7 +542,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _VecesIntentos;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> VecesIntentos
         {
@@ -553,14 +553,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("VecesIntentos");
-                _VecesIntentos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VecesIntentos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VecesIntentos");
             }
         }
 
         private global::System.Nullable<bool> _AlIniciarSistema;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> AlIniciarSistema
         {
@@ -571,14 +571,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("AlIniciarSistema");
-                _AlIniciarSistema = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AlIniciarSistema = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AlIniciarSistema");
             }
         }
 
         private global::System.Nullable<bool> _AlCerrarSistema;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> AlCerrarSistema
         {
@@ -589,14 +589,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("AlCerrarSistema");
-                _AlCerrarSistema = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AlCerrarSistema = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AlCerrarSistema");
             }
         }
 
         private global::System.Nullable<int> _Frecuencia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Frecuencia
         {
@@ -607,7 +607,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Frecuencia");
-                _Frecuencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Frecuencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Frecuencia");
             }
         }
@@ -619,7 +619,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _SevidorCorreo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SevidorCorreo
         {
@@ -630,14 +630,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("SevidorCorreo");
-                _SevidorCorreo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SevidorCorreo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SevidorCorreo");
             }
         }
 
         private string _Remitente;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Remitente
         {
@@ -648,14 +648,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Remitente");
-                _Remitente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Remitente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Remitente");
             }
         }
 
         private string _Destinatario;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Destinatario
         {
@@ -666,14 +666,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Destinatario");
-                _Destinatario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Destinatario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Destinatario");
             }
         }
 
         private string _UsuarioCorreo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UsuarioCorreo
         {
@@ -684,7 +684,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("UsuarioCorreo");
-                _UsuarioCorreo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UsuarioCorreo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UsuarioCorreo");
             }
         }
@@ -694,7 +694,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _PasswordCorreo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordCorreo
         {
@@ -705,14 +705,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("PasswordCorreo");
-                _PasswordCorreo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PasswordCorreo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PasswordCorreo");
             }
         }
 
         private string _Asunto;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Asunto
         {
@@ -723,14 +723,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Asunto");
-                _Asunto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Asunto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Asunto");
             }
         }
 
         private global::System.Nullable<bool> _HabilitarFrecuencia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> HabilitarFrecuencia
         {
@@ -741,7 +741,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("HabilitarFrecuencia");
-                _HabilitarFrecuencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HabilitarFrecuencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HabilitarFrecuencia");
             }
         }
@@ -752,7 +752,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<global::System.DateTime> _InicioRespaldo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> InicioRespaldo
         {
@@ -763,7 +763,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("InicioRespaldo");
-                _InicioRespaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InicioRespaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InicioRespaldo");
             }
         }
@@ -775,7 +775,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<global::System.DateTime> _ProximoRespaldo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ProximoRespaldo
         {
@@ -786,7 +786,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("ProximoRespaldo");
-                _ProximoRespaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProximoRespaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProximoRespaldo");
             }
         }
@@ -797,7 +797,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _Dia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Dia
         {
@@ -808,7 +808,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Dia");
-                _Dia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Dia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Dia");
             }
         }
@@ -818,7 +818,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _Hora;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Hora
         {
@@ -829,7 +829,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Hora");
-                _Hora = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Hora = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Hora");
             }
         }
@@ -839,7 +839,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _Minuto;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Minuto
         {
@@ -850,7 +850,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Minuto");
-                _Minuto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Minuto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Minuto");
             }
         }
@@ -861,7 +861,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _Diariamente;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Diariamente
         {
@@ -872,14 +872,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Diariamente");
-                _Diariamente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Diariamente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Diariamente");
             }
         }
 
         private global::System.Nullable<bool> _Semanalmente;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Semanalmente
         {
@@ -890,14 +890,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Semanalmente");
-                _Semanalmente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Semanalmente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Semanalmente");
             }
         }
 
         private global::System.Nullable<bool> _Mensualmente;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Mensualmente
         {
@@ -908,14 +908,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Mensualmente");
-                _Mensualmente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Mensualmente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Mensualmente");
             }
         }
 
         private global::System.Nullable<bool> _Personalizado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Personalizado
         {
@@ -926,7 +926,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Personalizado");
-                _Personalizado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Personalizado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Personalizado");
             }
         }
@@ -937,7 +937,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _Repite;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Repite
         {
@@ -948,7 +948,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Repite");
-                _Repite = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Repite = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Repite");
             }
         }
@@ -959,7 +959,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<short> _TipoTransferencia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> TipoTransferencia
         {
@@ -970,14 +970,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("TipoTransferencia");
-                _TipoTransferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TipoTransferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TipoTransferencia");
             }
         }
 
         private global::System.Nullable<short> _ModoTransferencia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> ModoTransferencia
         {
@@ -988,14 +988,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("ModoTransferencia");
-                _ModoTransferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModoTransferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModoTransferencia");
             }
         }
 
         private global::System.Nullable<short> _ProtocoloSeguridad;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> ProtocoloSeguridad
         {
@@ -1006,14 +1006,14 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("ProtocoloSeguridad");
-                _ProtocoloSeguridad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProtocoloSeguridad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProtocoloSeguridad");
             }
         }
 
         private global::System.Nullable<short> _CheckeoIntegridad;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> CheckeoIntegridad
         {
@@ -1024,7 +1024,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CheckeoIntegridad");
-                _CheckeoIntegridad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CheckeoIntegridad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CheckeoIntegridad");
             }
         }
@@ -1034,7 +1034,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _HabilitarCompresion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> HabilitarCompresion
         {
@@ -1045,7 +1045,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("HabilitarCompresion");
-                _HabilitarCompresion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HabilitarCompresion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HabilitarCompresion");
             }
         }
@@ -1057,7 +1057,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<short> _Puerto;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> Puerto
         {
@@ -1068,7 +1068,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Puerto");
-                _Puerto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Puerto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Puerto");
             }
         }
@@ -1078,7 +1078,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _CorreoDia;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> CorreoDia
         {
@@ -1089,7 +1089,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoDia");
-                _CorreoDia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoDia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoDia");
             }
         }
@@ -1100,7 +1100,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<global::System.DateTime> _CorreoHora;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CorreoHora
         {
@@ -1111,7 +1111,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoHora");
-                _CorreoHora = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoHora = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoHora");
             }
         }
@@ -1122,7 +1122,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _CorreoCadaCuantasHoras;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> CorreoCadaCuantasHoras
         {
@@ -1133,7 +1133,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoCadaCuantasHoras");
-                _CorreoCadaCuantasHoras = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoCadaCuantasHoras = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoCadaCuantasHoras");
             }
         }
@@ -1143,7 +1143,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _CorreoIntentosFallidos;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> CorreoIntentosFallidos
         {
@@ -1154,7 +1154,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoIntentosFallidos");
-                _CorreoIntentosFallidos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoIntentosFallidos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoIntentosFallidos");
             }
         }
@@ -1165,7 +1165,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<bool> _SMTPRequiereAut;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> SMTPRequiereAut
         {
@@ -1176,7 +1176,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("SMTPRequiereAut");
-                _SMTPRequiereAut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SMTPRequiereAut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SMTPRequiereAut");
             }
         }
@@ -1186,7 +1186,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _PuertoCorreo;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> PuertoCorreo
         {
@@ -1197,7 +1197,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("PuertoCorreo");
-                _PuertoCorreo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PuertoCorreo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PuertoCorreo");
             }
         }
@@ -1207,7 +1207,7 @@ namespace Respaldo.Datos
         /// </summary>
         private global::System.Nullable<int> _CorreoDiasRespaldado;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> CorreoDiasRespaldado
         {
@@ -1218,7 +1218,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("CorreoDiasRespaldado");
-                _CorreoDiasRespaldado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CorreoDiasRespaldado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CorreoDiasRespaldado");
             }
         }
@@ -1229,7 +1229,7 @@ namespace Respaldo.Datos
         /// </summary>
         private string _Idioma;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Idioma
         {
@@ -1240,7 +1240,7 @@ namespace Respaldo.Datos
             set
             {
                 ReportPropertyChanging("Idioma");
-                _Idioma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Idioma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Idioma");
             }
         }

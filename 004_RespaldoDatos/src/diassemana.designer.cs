@@ -1,6 +1,6 @@
 namespace Respaldo.Datos {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     [EdmEntityTypeAttribute(NamespaceName="RespaldoModel", Name="diassemana")]

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.ServiceModel;
 
 
