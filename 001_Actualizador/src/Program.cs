@@ -18,8 +18,8 @@ namespace Actualizador
         static void Main(string[] args)
         {
             CargaVariables (args);
-            // Every value other than "SI", including none, runs the update.
-            if (AbiertoPorSeguroInformatico != "SI")
+            // Only a start by the program ("SI") runs the update.
+            if (AbiertoPorSeguroInformatico == "SI")
             {
                 EsperaACerrar();
                 CopiaActualizacion ();
@@ -95,9 +95,9 @@ namespace Actualizador
             String[] fileArray = Directory.GetFiles(path+"Update");
             foreach(String aFile in fileArray)
             {
-                // Only the part after the last backslash is kept, so each update file lands
+                // Only the part after the last separator is kept, so each update file lands
                 // directly in the install folder under the same name.
-                String[] str = aFile.Split('\\');
+                String[] str = aFile.Split('\\', Path.DirectorySeparatorChar);
                 String filename = str[str.Count()-1];
                 try
                 {
