@@ -12,6 +12,13 @@ namespace Respaldo.Datos
     {
         #region Constructors
     
+        static RespaldoEntities()
+        {
+            // The SQL that the engine runs uses getdate(); it must be known before the first
+            // connection opens.
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(FuncionGetDate));
+        }
+    
         public RespaldoEntities()
             : base("name=RespaldoEntities", "RespaldoEntities")
         {
@@ -36,14 +43,17 @@ namespace Respaldo.Datos
         }
         
         /// <summary>
-        /// Runs from every constructor, so the connection string passed in or named in config is
-        /// always replaced by the one built from the registry install path.
+        /// Runs from every constructor, so the connection string passed in or named in config must
+        /// be the one built from the registry install path: the model is loaded by now, and
+        /// replacing a different one throws an InvalidOperationException.
         /// </summary>
         private void OnContextCreated()
         {
             // Reading the registry here means a missing or unreadable key makes every constructor
             // throw an ArgumentException.
-            this.Connection.ConnectionString = SqlHelper.GetCadenaConexion();
+            string cadenaConexion = SqlHelper.GetCadenaConexion();
+            if (this.Connection.ConnectionString != cadenaConexion)
+                this.Connection.ConnectionString = cadenaConexion;
         }
         
         #endregion

@@ -43,10 +43,12 @@ namespace Respaldo.Datos
             // InstallPath must end with a path separator, since the data file name is appended
             // directly; e.g. "C:\App\" gives "C:\App\Data\Respaldo.sdf".
             string ruta = key.GetValue("InstallPath").ToString();
-            // Metadata names the embedded model resources and the provider is SQL Server Compact
-            // 3.5; the inner provider string is quoted because it contains semicolons.
-            string connectionString = "metadata=res://*/Data.csdl|res://*/Data.ssdl|res://*/Data.msl;provider=System.Data.SqlServerCe.3.5;provider connection string=\"Data Source= " + ruta
-                + @"Data\Respaldo.sdf;Password="+ "<database-password>" + ";Persist Security Info=True\"";
+            // Metadata names the embedded model resources and the provider is SQLite (EF6); the
+            // inner provider string is quoted because it contains semicolons. SQLite opens the file
+            // natively, so the data path takes this platform's separator. This SQLite build has no
+            // encryption, so the file takes no password.
+            string connectionString = "metadata=res://*/Data.csdl|res://*/Data.ssdl|res://*/Data.msl;provider=System.Data.SQLite.EF6;provider connection string=\"Data Source= " + (ruta
+                + @"Data\Respaldo.sdf").Replace('\\', Path.DirectorySeparatorChar) + ";Persist Security Info=True\"";
             return connectionString;
         }
     }

@@ -1,0 +1,88 @@
+-- Tables of the backup database (Data/Respaldo.sdf), one per entity set of the model.
+CREATE TABLE directorio (
+  Ruta nvarchar,
+  DirectorioID int NOT NULL PRIMARY KEY
+);
+CREATE TABLE fichero (
+  Nombre nvarchar,
+  Ruta nvarchar,
+  UltimaModificacion datetime,
+  Tamano integer,
+  FechaRespaldo datetime,
+  TamanoRespaldo integer,
+  Estado nvarchar,
+  Bansera1 tinyint,
+  Bandera2 tinyint,
+  FicheroID integer NOT NULL PRIMARY KEY
+);
+CREATE TABLE diasmes (
+  ID int NOT NULL PRIMARY KEY,
+  Chekado bit
+);
+CREATE TABLE diassemana (
+  ID int NOT NULL PRIMARY KEY,
+  Dia nvarchar,
+  Chekado bit
+);
+CREATE TABLE configuracion (
+  ConfiguracionID int NOT NULL PRIMARY KEY,
+  Servidor nvarchar,
+  Usuario nvarchar,
+  Password nvarchar,
+  Estado nvarchar,
+  Tiempo int,
+  MostrarConfiguracion tinyint,
+  ServidorActualizaciones nvarchar,
+  UsuarioActualizacion nvarchar,
+  PasswordActualizacion nvarchar,
+  TiempoActualizacion int,
+  ActivadaActualizacion tinyint,
+  DirectorioActualizacion nvarchar,
+  Licencia nvarchar,
+  PasswordAdmin nvarchar,
+  UsarFTPSeguro bit,
+  NotificarNuevosModificados bit,
+  NotificarInicioProceso bit,
+  NotificarArchivoNoRespaldado bit,
+  NotificarFalloRespaldo bit,
+  NotificarRespaldoTerminado bit,
+  CorreoCantidadRespaldado bit,
+  CorreoDetalleRespaldado bit,
+  CorreoCantidadNoRespaldado bit,
+  CorreoDetalleNoRespaldado bit,
+  VecesIntentos int,
+  AlIniciarSistema bit,
+  AlCerrarSistema bit,
+  Frecuencia int,
+  SevidorCorreo nvarchar,
+  Remitente nvarchar,
+  Destinatario nvarchar,
+  UsuarioCorreo nvarchar,
+  PasswordCorreo nvarchar,
+  Asunto nvarchar,
+  HabilitarFrecuencia bit,
+  InicioRespaldo datetime,
+  ProximoRespaldo datetime,
+  Dia int,
+  Hora int,
+  Minuto int,
+  Diariamente bit,
+  Semanalmente bit,
+  Mensualmente bit,
+  Personalizado bit,
+  Repite bit,
+  TipoTransferencia smallint,
+  ModoTransferencia smallint,
+  ProtocoloSeguridad smallint,
+  CheckeoIntegridad smallint,
+  HabilitarCompresion bit,
+  Puerto smallint,
+  CorreoDia int,
+  CorreoHora datetime,
+  CorreoCadaCuantasHoras int,
+  CorreoIntentosFallidos int,
+  SMTPRequiereAut bit,
+  PuertoCorreo int,
+  CorreoDiasRespaldado int,
+  Idioma nvarchar
+);
