@@ -97,15 +97,13 @@ namespace Respaldo
                 // never makes a second row.
                 if (db.configuracion.Count() < 1) // pues cREAMOS LA configuracion
                 {
-                    // On first creation every switch is stored as false, whatever values this
-                    // instance holds; the property values are written only once a row exists.
                     configuracion = new configuracion();
                     configuracion.ConfiguracionID = 1;
-                    configuracion.NotificarArchivoNoRespaldado = false;
-                    configuracion.NotificarFalloRespaldo = false;
-                    configuracion.NotificarInicioProceso = false;
-                    configuracion.NotificarNuevosModificados = false;
-                    configuracion.NotificarRespaldoTerminado = false;
+                    configuracion.NotificarArchivoNoRespaldado = NotificarArchivoNoRespaldado;
+                    configuracion.NotificarFalloRespaldo = NotificarFalloRespaldo;
+                    configuracion.NotificarInicioProceso = NotificarInicioProceso;
+                    configuracion.NotificarNuevosModificados = NotificarNuevosModificados;
+                    configuracion.NotificarRespaldoTerminado = NotificarRespaldoTerminado;
                     db.configuracion.AddObject(configuracion);
                 }
                 else // modificamos

@@ -122,6 +122,7 @@ namespace Respaldo
                 FicherosModificados.Count() + " " + Recursos.Traduccion.MensajesPrincipales.ArchivosModificados;
             mensaje.ArchivosNuevos = FicherosNuevos.Count();
             mensaje.ArchivosModificados = FicherosModificados.Count();
+            mensaje.Estado = EstadoRespaldo.BusquedaTerminada;
             this.OnMensajeando(this, mensaje);
 
             if (FicherosNuevos.Count() > 0) 
@@ -654,7 +655,7 @@ namespace Respaldo
             Global.EjecutandoProceso = true;
             Global.FalloFichero = false;
             mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.ProcesoIniciado;
-            mensaje.Estado = EstadoRespaldo.Respaldando;
+            mensaje.Estado = EstadoRespaldo.IniciadoProceso;
             this.OnMensajeando(this, mensaje);
             this.OnProcesoIniciado(this, new EventArgs());
 
@@ -1080,10 +1081,10 @@ namespace Respaldo
 
                 // Se avisa de que ya terminó
                 mensaje.Mensaje = DateTime.Now.ToString() + Recursos.Traduccion.MensajesPrincipales.RespaldoFinalizado;
-                mensaje.Estado = EstadoRespaldo.Respaldado;
+                mensaje.Estado = EstadoRespaldo.TerminadoProceso;
                 this.OnMensajeando(this, mensaje);
-                // Normal completion leaves Estado as Respaldado. The finally block then neither
-                // counts a failure nor resets the counter.
+                // Normal completion leaves Estado as TerminadoProceso, so the finally block resets
+                // the failure counter.
                 this.OnProcesoTerminado(this, new EventArgs());
                 Global.EjecutandoProceso = false;
             }

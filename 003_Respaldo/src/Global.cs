@@ -21,6 +21,13 @@ namespace Respaldo
         TerminadoProceso,
         NadaQueRespaldar,
         SuspendidaPorUsuario,
+        BusquedaTerminada,
+        // Nombres con los que la ventana principal lee los mismos momentos
+        Inicio = IniciadoProceso,
+        Buscando = ActualizandoDatos,
+        ActualizacionTerminada = Actualizado,
+        RespaldoTerminado = TerminadoProceso,
+        FalloRespaldoArchivo = FalloFichero,
     }
     /// <summary>
     /// Estado del proceso manual o automático

@@ -225,7 +225,8 @@ namespace Respaldo
         }
 
         /// <summary>
-        /// 0 is binary, 1 is ASCII and 2 is Unknown; any other code gives binary.
+        /// The codes follow the list Ninguno (0), Ascii (1), Binario (2); 0 and any other code give
+        /// binary.
         /// </summary>
         private static TransferType GetTipoTransferencia(short tipo)
         {
@@ -239,7 +240,7 @@ namespace Respaldo
                     tipoTransferencia = TransferType.Ascii;
                     break;
                 case 2:
-                    tipoTransferencia = TransferType.Unknown;
+                    tipoTransferencia = TransferType.Binary;
                     break;
             }
             return tipoTransferencia;
@@ -355,7 +356,7 @@ namespace Respaldo
                 else // modificamos
                 {
                     configuracion = db.configuracion.FirstOrDefault();
-                    // Unlike AvisoCliente, both branches here store the property values, so the
+                    // As in AvisoCliente, both branches here store the property values, so the
                     // first save keeps what the user entered.
                     configuracion.ConfiguracionID = 1;
                     configuracion.Servidor = Servidor;
@@ -373,7 +374,7 @@ namespace Respaldo
         }
 
         /// <summary>
-        /// Fills null FTP columns with defaults: passive mode (1), Unknown type (2), no
+        /// Fills null FTP columns with defaults: passive mode (1), binary type (2), no
         /// compression, no checksum and no security. It expects a row to exist already.
         /// </summary>
         public static void EstablecePorDefecto()
