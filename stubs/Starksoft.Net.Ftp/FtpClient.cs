@@ -166,6 +166,43 @@ namespace Starksoft.Net.Ftp
                 TransferComplete(this, new TransferCompleteEventArgs());
         }
 
+        /// <summary>The names of the files and folders in a server folder.</summary>
+        public string[] GetNameList(string path)
+        {
+            try
+            {
+                return Conexion().GetNameListing(path);
+            }
+            catch (FtpException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                throw Traduce(ex, "Unable to list " + path + ". ");
+            }
+        }
+
+        /// <summary>Downloads a server file, replacing the local file.</summary>
+        public void GetFile(string remotePath, string localPath)
+        {
+            FtpStatus estado;
+            try
+            {
+                estado = Conexion().DownloadFile(localPath, remotePath, FtpLocalExists.Overwrite);
+            }
+            catch (FtpException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                throw Traduce(ex, "Unable to get file " + remotePath + ". ");
+            }
+            if (estado != FtpStatus.Success)
+                throw new FtpDataTransferException("Unable to get file " + remotePath + ". " + Texto(cliente.LastReply), null);
+        }
+
         public void Dispose()
         {
             Close();
