@@ -9,10 +9,11 @@ namespace EnterpriseDT.Net.Ftp
         PASV
     }
 
+    /// <summary>Data type of the transfers; binary unless set.</summary>
     public enum FTPTransferType
     {
-        ASCII,
-        BINARY
+        BINARY,
+        ASCII
     }
 
     /// <summary>Plain FTP only.</summary>

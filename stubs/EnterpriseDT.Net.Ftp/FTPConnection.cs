@@ -58,6 +58,12 @@ namespace EnterpriseDT.Net.Ftp
             {
                 Ejecuta(() => { cliente.Connect(); return true; });
             }
+            catch (TimeoutException)
+            {
+                // FluentFTP reports a refused connection as a TimeoutException too.
+                Close();
+                throw new System.Net.Sockets.SocketException((int)System.Net.Sockets.SocketError.TimedOut);
+            }
             catch (Exception)
             {
                 Close();
@@ -139,10 +145,18 @@ namespace EnterpriseDT.Net.Ftp
                     !(causa is FluentFTP.Exceptions.FtpCommandException) && causa.InnerException != null)
                     causa = causa.InnerException;
                 FluentFTP.Exceptions.FtpCommandException respuesta = causa as FluentFTP.Exceptions.FtpCommandException;
-                if (causa is FluentFTP.Exceptions.FtpAuthenticationException)
-                    throw new FTPAuthenticationException(respuesta.CompletionCode + " " + respuesta.Message, ex);
                 if (respuesta != null)
-                    throw new FTPException(respuesta.CompletionCode + " " + respuesta.Message, ex);
+                {
+                    // The reply as the server sent it ("550 No such file or directory.").
+                    string texto = respuesta.Message;
+                    int inicio = texto.IndexOf(" Message: ");
+                    if (texto.StartsWith("Code: ") && inicio >= 0)
+                        texto = texto.Substring(inicio + " Message: ".Length);
+                    texto = respuesta.CompletionCode + " " + texto;
+                    if (causa is FluentFTP.Exceptions.FtpAuthenticationException)
+                        throw new FTPAuthenticationException(texto, ex);
+                    throw new FTPException(texto, ex);
+                }
                 if (causa is System.Net.Sockets.SocketException || causa is IOException || causa is TimeoutException)
                     throw causa;
                 throw new FTPException(causa.Message, ex);

@@ -70,14 +70,18 @@ namespace Starksoft.Net.Ftp
             {
                 Exception causa = Causa(ex);
                 FluentFTP.Exceptions.FtpCommandException respuesta = causa as FluentFTP.Exceptions.FtpCommandException;
+                FtpReply ultima = cliente.LastReply;
                 Close();
                 if (causa is FluentFTP.Exceptions.FtpAuthenticationException)
                     throw new FtpLoginException("Unable to log into FTP destination with supplied username and password. " + Texto(respuesta), ex);
                 if (respuesta != null)
                     throw new FtpException("The server refused the connection. " + Texto(respuesta), ex);
+                // FluentFTP reports a refused connection as a TimeoutException too.
                 if (causa is SocketException || causa is IOException || causa is TimeoutException)
-                    throw new FtpConnectionOpenException("Unable to connect to " + Host + ":" + Port + ". " + causa.Message, ex);
-                throw new FtpException(causa.Message, ex);
+                    throw new FtpConnectionOpenException("Unable to connect to " + Host + ":" + Port + "." +
+                        (causa is TimeoutException ? "" : " " + causa.Message), ex);
+                // A refused security negotiation: the server's reply follows FluentFTP's message.
+                throw new FtpException(causa.Message + (string.IsNullOrEmpty(ultima.Code) || ultima.Success ? "" : " " + Texto(ultima)), ex);
             }
         }
 
@@ -238,9 +242,16 @@ namespace Starksoft.Net.Ftp
             return ex;
         }
 
+        /// <summary>The reply as the server sent it ("550 No such file or directory.").</summary>
         private static string Texto(FluentFTP.Exceptions.FtpCommandException respuesta)
         {
-            return respuesta == null ? "" : respuesta.CompletionCode + " " + respuesta.Message;
+            if (respuesta == null)
+                return "";
+            string texto = respuesta.Message;
+            int inicio = texto.IndexOf(" Message: ");
+            if (texto.StartsWith("Code: ") && inicio >= 0)
+                texto = texto.Substring(inicio + " Message: ".Length);
+            return respuesta.CompletionCode + " " + texto;
         }
 
         private static string Texto(FtpReply respuesta)
