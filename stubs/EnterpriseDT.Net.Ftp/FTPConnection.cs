@@ -138,6 +138,11 @@ namespace EnterpriseDT.Net.Ftp
             {
                 return accion();
             }
+            catch (ArgumentException)
+            {
+                // A missing server address or user is the caller's (ArgumentNullException).
+                throw;
+            }
             catch (Exception ex)
             {
                 Exception causa = ex;

@@ -72,6 +72,9 @@ namespace Starksoft.Net.Ftp
                 FluentFTP.Exceptions.FtpCommandException respuesta = causa as FluentFTP.Exceptions.FtpCommandException;
                 FtpReply ultima = cliente.LastReply;
                 Close();
+                // A missing host or user is the caller's (ArgumentNullException).
+                if (ex is ArgumentException)
+                    throw;
                 if (causa is FluentFTP.Exceptions.FtpAuthenticationException)
                     throw new FtpLoginException("Unable to log into FTP destination with supplied username and password. " + Texto(respuesta), ex);
                 if (respuesta != null)
