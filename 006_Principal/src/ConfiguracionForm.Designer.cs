@@ -1,4 +1,5 @@
 using Recursos;
+using Traduccion = Recursos.Traduccion;
 
 namespace Principal
 {
@@ -166,6 +167,7 @@ namespace Principal
             treeNode10.Name = "ConectividadNode";
             treeNode10.SelectedImageIndex = 7;
             treeNode10.Text = "Conectividad";
+            treeNode10.Nodes.Add("ServidorActualizacionNode", "Servidor de actualizaciones", 9, 9);
             this.treeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode4,
             treeNode7,

@@ -1102,10 +1102,10 @@ namespace Principal
         }
 
         /// <summary>
-        /// The order matters here. Global.Salir is set before Close so FormClosing lets the close
-        /// go through, and then the updater is started with an argument that says whether it
-        /// applies the update at shutdown or at startup. If any step throws, the tray icon is kept
-        /// visible and the application keeps running.
+        /// The order matters here. The updater is started first, with an argument that says whether
+        /// it applies the update at shutdown or at startup, because Close ends the process: Global.Salir
+        /// is set before Close so FormClosing lets the close go through. If any step throws, the tray
+        /// icon is kept visible and the application keeps running.
         /// </summary>
         private void ActualizaEjecutable()
         {
@@ -1117,13 +1117,13 @@ namespace Principal
             try
             {
                 Actualizacion.DescargaActualizacion();
-                Global.Salir = true;
-                this.Close();
                 string RutaArchivo = GetRutaPrograma() + "Actualizador.exe";
                 if(Actualizacion.ActualizaAlCerrarSistema())
                     System.Diagnostics.Process.Start(RutaArchivo, "SI AlCerrar");
                 else
                     System.Diagnostics.Process.Start(RutaArchivo, "SI AlIniciar");
+                Global.Salir = true;
+                this.Close();
             }
             catch(Exception)
             {
@@ -1611,6 +1611,7 @@ namespace Principal
             this.directorioDataGridView.TabIndex = 8;
             this.directorioDataGridView.SelectionChanged += new EventHandler(this.directorioDataGridView_SelectionChanged);
             this.directorioDataGridView.KeyDown += new KeyEventHandler(this.directorioDataGridView_KeyDown);
+            this.directorioDataGridView.RowEnter += new DataGridViewCellEventHandler(this.directorioDataGridView_RowEnter);
             // 
             // directorioIDDataGridViewTextBoxColumn
             // 
@@ -1698,6 +1699,7 @@ namespace Principal
             this.ArchivosDataGridView.CellContentClick += new DataGridViewCellEventHandler(this.ArchivosDataGridView_CellContentClick);
             this.ArchivosDataGridView.CellFormatting += new DataGridViewCellFormattingEventHandler(this.ArchivosDataGridView_CellFormatting);
             this.ArchivosDataGridView.SelectionChanged += new EventHandler(this.ArchivosDataGridView_SelectionChanged);
+            this.ArchivosDataGridView.KeyDown += new KeyEventHandler(this.ArchivosDataGridView_KeyDown);
             // 
             // ficheroIDDataGridViewTextBoxColumn
             // 
