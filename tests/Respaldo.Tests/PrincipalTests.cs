@@ -120,6 +120,12 @@ namespace Respaldo.Tests
             Assert.Equal(new[] { carpeta }, Directorio.GetDirectorios().Select(d => d.Ruta));
             Assert.Equal(new[] { SeguroInformaticoForm.DirectorioExiste },
                 Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta)));
+            // Entering a row of the folder grid puts the clicked cell in the text box.
+            string otra = Directory.CreateDirectory(carpeta + "/otra").FullName;
+            Pantalla.Llama(ventana, "AgregaDirectorio", otra);
+            var grid = Pantalla.Campo<DataGridView>(ventana, "directorioDataGridView");
+            grid.CurrentCell = grid.Rows[1].Cells[1];
+            Assert.Equal(otra, Pantalla.Campo<TextBox>(ventana, "DirectorioTextBox").Text);
         }
 
         [Fact]
