@@ -87,10 +87,11 @@ namespace Respaldo.Tests
 
         public void Dispose()
         {
-            // The form subscribes to static events; later tests must not reach a disposed form.
+            // The form subscribes to static events; later tests must not reach it. It is hidden,
+            // not disposed: under Mono, disposing it leaves this thread unable to show new forms.
             typeof(FrecuenciaRespaldo).GetField("CambiandoFrecuencia", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(AvisosCorreo).GetField("CambiaFrecuenciaCorreo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            ventana.Dispose();
+            ventana.Hide();
         }
 
         [Fact]
