@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Globalization;
-using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
@@ -19,22 +17,20 @@ namespace Respaldo.Tests
     {
         public LicenciaTests()
         {
-            Instalacion.Nueva();
-            Recursos.Traduccion.IdiomaActual.Idioma = new CultureInfo("es-MX");
-            new CambioTemporal().RealizaCambios();
+            Pantalla.Inicia();
             Global.EsCorrectaLaLicencia = false;
         }
 
         [Fact]
         public void PanelMuestraNumeroDeMaquinaSinLicenciaNiCaducidad()
         {
-            using (Form ventana = new Form())
+            var panel = new LicenciaUserControl();
+            using (Pantalla.Muestra(panel))
             {
-                Control panel = AbrePanel(ventana);
-                Assert.Matches("^[0-9]{8}$", Texto(panel, "NumeroSerieTextBox"));
-                Assert.Equal(new Licencia.Licencia().GetNumeroUnico(), Texto(panel, "NumeroSerieTextBox"));
-                Assert.Equal("", Texto(panel, "LicenciaTextBox"));
-                Assert.Equal("", Texto(panel, "FechaTextBox"));
+                Assert.Matches("^[0-9]{8}$", Pantalla.Campo<TextBox>(panel, "NumeroSerieTextBox").Text);
+                Assert.Equal(new Licencia.Licencia().GetNumeroUnico(), Pantalla.Campo<TextBox>(panel, "NumeroSerieTextBox").Text);
+                Assert.Equal("", Pantalla.Campo<TextBox>(panel, "LicenciaTextBox").Text);
+                Assert.Equal("", Pantalla.Campo<TextBox>(panel, "FechaTextBox").Text);
             }
         }
 
@@ -44,21 +40,18 @@ namespace Respaldo.Tests
         [InlineData("AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA", false)]
         public void LicenciaNoValidaSeRechazaYQuedaLaVersionDemo(string entrada, bool largoIncorrecto)
         {
-            using (Form ventana = new Form())
+            var panel = new LicenciaUserControl();
+            using (Pantalla.Muestra(panel))
             {
-                Control panel = AbrePanel(ventana);
-                Button salvar = (Button)panel.Controls.Find("SalvarButton", true)[0];
-                salvar.PerformClick();
-                panel.Controls.Find("LicenciaTextBox", true)[0].Text = entrada;
-                string mensaje = Dialogo(salvar.PerformClick);
-
-                Assert.Equal(largoIncorrecto
+                Assert.Empty(Pantalla.Pulsa(panel, "SalvarButton"));
+                Pantalla.Campo<TextBox>(panel, "LicenciaTextBox").Text = entrada;
+                Assert.Equal(new[] { largoIncorrecto
                     ? Recursos.Traduccion.MensajesPrincipales.ErrorAlGuardar + " " + Recursos.Traduccion.Licencia.ErrorLicenciaInvalida
-                    : Recursos.Traduccion.LicenciaUserControl.ErrorLicenciaInvalida, mensaje);
-                Assert.False(panel.Controls.Find("LicenciaTextBox", true)[0].Enabled);
-                Assert.Equal("", Texto(panel, "FechaTextBox"));
+                    : Recursos.Traduccion.LicenciaUserControl.ErrorLicenciaInvalida }, Pantalla.Pulsa(panel, "SalvarButton"));
+                Assert.False(Pantalla.Campo<TextBox>(panel, "LicenciaTextBox").Enabled);
+                Assert.Equal("", Pantalla.Campo<TextBox>(panel, "FechaTextBox").Text);
             }
-            Licencia.Licencia licencia = new Licencia.Licencia();
+            var licencia = new Licencia.Licencia();
             string error;
             Assert.Null(licencia.GetLicenciaDeBaseDatos());
             Assert.False(licencia.EsCorrectaLicencia(out error));
@@ -68,17 +61,17 @@ namespace Respaldo.Tests
         [Fact]
         public void LicenciaEnLineaSePideYSeRechaza()
         {
-            using (Form ventana = new Form())
+            var panel = new LicenciaUserControl();
+            using (Pantalla.Muestra(panel))
             {
-                Control panel = AbrePanel(ventana);
-                LinkLabel enlace = (LinkLabel)panel.Controls.Find("ComprarLicenciaLinkLabel", true)[0];
+                LinkLabel enlace = Pantalla.Campo<LinkLabel>(panel, "ComprarLicenciaLinkLabel");
                 MethodInfo alPulsar = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance);
                 Stopwatch reloj = Stopwatch.StartNew();
-                string mensaje = Dialogo(() => alPulsar.Invoke(enlace, new object[] { new LinkLabelLinkClickedEventArgs(enlace.Links[0]) }));
-
-                Assert.Equal(Recursos.Traduccion.LicenciaUserControl.NoExisteLicencia, mensaje);
-                Assert.True(reloj.Elapsed.TotalSeconds < 20, "the request waited " + reloj.Elapsed);
-                Assert.Equal("", Texto(panel, "LicenciaTextBox"));
+                Assert.Equal(new[] { Recursos.Traduccion.LicenciaUserControl.NoExisteLicencia },
+                    Pantalla.Responde(DialogResult.OK, () => alPulsar.Invoke(enlace, new object[] { new LinkLabelLinkClickedEventArgs(enlace.Links[0]) })));
+                // Nothing answers at the service's address: the refusal comes at once.
+                Assert.True(reloj.Elapsed.TotalSeconds < 20, "the request took " + reloj.Elapsed);
+                Assert.Equal("", Pantalla.Campo<TextBox>(panel, "LicenciaTextBox").Text);
             }
             Assert.Null(new Licencia.Licencia().GetLicenciaDeBaseDatos());
             Assert.False(Global.EsCorrectaLaLicencia);
@@ -87,46 +80,10 @@ namespace Respaldo.Tests
         [Fact]
         public void ClienteDelServicioSeConfiguraYLaConexionSeRechaza()
         {
-            // The client ServicioWeb builds: endpoint from the App.config, nobody answers at its address.
-            Service1SoapClient cliente = new Service1SoapClient();
+            // The client as ServicioWeb builds it: endpoint from the App.config.
+            var cliente = new Service1SoapClient();
             Assert.Equal("http://servicios.example/WebService/service1.asmx", cliente.Endpoint.Address.Uri.ToString());
             Assert.Throws<EndpointNotFoundException>(() => cliente.GeneraLicencia(ServicioWeb.GetDatos()));
-        }
-
-        private static Control AbrePanel(Form ventana)
-        {
-            LicenciaUserControl panel = new LicenciaUserControl();
-            panel.Dock = DockStyle.Fill;
-            ventana.Controls.Add(panel);
-            ventana.Show();
-            Application.DoEvents();
-            return panel;
-        }
-
-        private static string Texto(Control panel, string nombre)
-        {
-            return panel.Controls.Find(nombre, true)[0].Text;
-        }
-
-        /// <summary>Runs accion, closes the message box it opens and returns that box's text.</summary>
-        private static string Dialogo(Action accion)
-        {
-            string texto = null;
-            using (Timer cierre = new Timer { Interval = 200 })
-            {
-                cierre.Tick += delegate
-                {
-                    foreach (Form caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        // Mono keeps the message of its MessageBoxForm in this field.
-                        texto = (string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja);
-                        caja.Close();
-                    }
-                };
-                cierre.Start();
-                accion();
-            }
-            return texto;
         }
     }
 }
