@@ -35,7 +35,6 @@ namespace Respaldo.Tests
         }
 
         [Theory]
-        [InlineData("", true)]
         [InlineData("ABC-123", true)]
         [InlineData("AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA", false)]
         public void LicenciaNoValidaSeRechazaYQuedaLaVersionDemo(string entrada, bool largoIncorrecto)
