@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using Respaldo.Datos;
 using Starksoft.Net.Ftp;
@@ -91,7 +90,7 @@ namespace Respaldo
                 || (configuracion.ActivadaActualizacion ?? 0) == 0)
                 return null;
 
-            DateTime actual = ConvierteVersion(Global.VERSION).Value;
+            DateTime actual = Configuracion.ConvierteVersionEnFecha(Global.VERSION);
             string nueva = null;
             FtpClient ftp = AbreConexion(configuracion);
             try
@@ -99,10 +98,19 @@ namespace Respaldo
                 foreach (string carpeta in ftp.GetNameList(GetDirectorio(configuracion)))
                 {
                     string nombre = Path.GetFileName(carpeta.TrimEnd('/'));
-                    DateTime? fecha = ConvierteVersion(nombre);
-                    if (fecha != null && fecha > actual)
+                    DateTime fecha;
+                    try
                     {
-                        actual = fecha.Value;
+                        fecha = Configuracion.ConvierteVersionEnFecha(nombre);
+                    }
+                    catch (FormatException)
+                    {
+                        // No es la carpeta de una versión.
+                        continue;
+                    }
+                    if (fecha > actual)
+                    {
+                        actual = fecha;
                         nueva = nombre;
                     }
                 }
@@ -112,18 +120,6 @@ namespace Respaldo
                 ftp.Close();
             }
             return nueva;
-        }
-
-        /// <summary>
-        /// Fecha de una versión "dd.MM.aaaa", sin depender de la cultura del hilo; null si el
-        /// nombre no es una versión.
-        /// </summary>
-        private static DateTime? ConvierteVersion(string version)
-        {
-            DateTime fecha;
-            if (DateTime.TryParseExact(version, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out fecha))
-                return fecha;
-            return null;
         }
 
         private static string GetDirectorio(configuracion configuracion)

@@ -29,8 +29,7 @@ namespace Respaldo
         public Configuracion()
         {
             // This sets the culture of the calling thread, not just this object, so it affects all
-            // later parsing and formatting on that thread. That includes DateTime.Parse in
-            // ConvierteVersionEnFecha.
+            // later parsing and formatting on that thread.
             Thread.CurrentThread.CurrentCulture = IdiomaActual.Idioma;
             Thread.CurrentThread.CurrentUICulture = IdiomaActual.Idioma;
         }
@@ -277,13 +276,12 @@ namespace Respaldo
         }
 
         /// <summary>
-        /// Dots become slashes, so "a.b.c" is parsed as "a/b/c" using the thread culture set in the
-        /// constructor. The order of the parts therefore depends on that culture. Null input throws
-        /// NullReferenceException, and unparseable text throws FormatException.
+        /// A version is a date "dd.MM.yyyy" (Global.VERSION), read the same whatever the thread
+        /// culture. Null input throws ArgumentNullException, and other text throws FormatException.
         /// </summary>
         public static DateTime ConvierteVersionEnFecha(string version)
         {
-            return DateTime.Parse(version.Replace(".", "/"));
+            return DateTime.ParseExact(version, "dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }
