@@ -119,19 +119,9 @@ namespace Starksoft.Net.Ftp
 
         public void MakeDirectory(string path)
         {
-            try
-            {
-                if (!Conexion().CreateDirectory(path, false))
-                    throw new FtpException("There was an error creating the directory " + path + ". " + Texto(cliente.LastReply), null);
-            }
-            catch (FtpException)
-            {
-                throw;
-            }
-            catch (Exception ex)
-            {
-                throw Traduce(ex, "There was an error creating the directory " + path + ". ");
-            }
+            string contexto = "There was an error creating the directory " + path + ". ";
+            if (!Ejecuta(() => Conexion().CreateDirectory(path, false), contexto))
+                throw new FtpException(contexto + Texto(cliente.LastReply), null);
         }
 
         /// <summary>Uploads a local file. Resume appends the part of the file beyond the remote
@@ -150,24 +140,17 @@ namespace Starksoft.Net.Ftp
                         TransferProgress(this, new TransferProgressEventArgs((int)(enviados - ultimo)));
                     ultimo = Math.Max(ultimo, enviados);
                 };
-                FtpStatus estado;
-                try
+                string contexto = "Unable to send file " + localPath + " to " + remotePath + ". ";
+                FtpStatus estado = Ejecuta(() =>
                 {
-                    estado = cliente.UploadStream(local, remotePath,
+                    FtpStatus subida = cliente.UploadStream(local, remotePath,
                         action == FileAction.Resume ? FtpRemoteExists.Resume : FtpRemoteExists.Overwrite, false, progreso);
-                    if (estado == FtpStatus.Success && AutoChecksumValidation != HashingFunction.None)
+                    if (subida == FtpStatus.Success && AutoChecksumValidation != HashingFunction.None)
                         VerificaChecksum(localPath, remotePath);
-                }
-                catch (FtpException)
-                {
-                    throw;
-                }
-                catch (Exception ex)
-                {
-                    throw Traduce(ex, "Unable to send file " + localPath + " to " + remotePath + ". ");
-                }
+                    return subida;
+                }, contexto);
                 if (estado != FtpStatus.Success)
-                    throw new FtpDataTransferException("Unable to send file " + localPath + " to " + remotePath + ". " + Texto(cliente.LastReply), null);
+                    throw new FtpDataTransferException(contexto + Texto(cliente.LastReply), null);
             }
             if (TransferComplete != null)
                 TransferComplete(this, new TransferCompleteEventArgs());
@@ -176,38 +159,15 @@ namespace Starksoft.Net.Ftp
         /// <summary>The names of the files and folders in a server folder.</summary>
         public string[] GetNameList(string path)
         {
-            try
-            {
-                return Conexion().GetNameListing(path);
-            }
-            catch (FtpException)
-            {
-                throw;
-            }
-            catch (Exception ex)
-            {
-                throw Traduce(ex, "Unable to list " + path + ". ");
-            }
+            return Ejecuta(() => Conexion().GetNameListing(path), "Unable to list " + path + ". ");
         }
 
         /// <summary>Downloads a server file, replacing the local file.</summary>
         public void GetFile(string remotePath, string localPath)
         {
-            FtpStatus estado;
-            try
-            {
-                estado = Conexion().DownloadFile(localPath, remotePath, FtpLocalExists.Overwrite);
-            }
-            catch (FtpException)
-            {
-                throw;
-            }
-            catch (Exception ex)
-            {
-                throw Traduce(ex, "Unable to get file " + remotePath + ". ");
-            }
-            if (estado != FtpStatus.Success)
-                throw new FtpDataTransferException("Unable to get file " + remotePath + ". " + Texto(cliente.LastReply), null);
+            string contexto = "Unable to get file " + remotePath + ". ";
+            if (Ejecuta(() => Conexion().DownloadFile(localPath, remotePath, FtpLocalExists.Overwrite), contexto) != FtpStatus.Success)
+                throw new FtpDataTransferException(contexto + Texto(cliente.LastReply), null);
         }
 
         public void Dispose()
@@ -252,6 +212,24 @@ namespace Starksoft.Net.Ftp
             if (ServerResponse != null && linea.StartsWith(prefijo) && linea.Length >= prefijo.Length + 3 &&
                 int.TryParse(linea.Substring(prefijo.Length, 3), out codigo))
                 ServerResponse(this, new FtpResponseEventArgs(new FtpResponse((FtpResponseCode)codigo)));
+        }
+
+        /// <summary>Runs a FluentFTP call; this library's own exceptions pass as they are, any other
+        /// failure is mapped by Traduce with the given context.</summary>
+        private static T Ejecuta<T>(Func<T> accion, string contexto)
+        {
+            try
+            {
+                return accion();
+            }
+            catch (FtpException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                throw Traduce(ex, contexto);
+            }
         }
 
         /// <summary>Maps a FluentFTP failure: a reply the server gives to a command it does not
