@@ -725,6 +725,9 @@ namespace Respaldo
                     {
                         throw new ArgumentException(Recursos.Traduccion.MensajesPrincipales.ErrorExedidoTamano);
                     }
+                    // El total que ya se ha respaldado en ejecuciones anteriores
+                    using (RespaldoEntities respaldoEntities = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
+                        tamanoTotalLimite = respaldoEntities.fichero.Where(c => c.Estado == "Respaldado").Sum(c => c.TamanoRespaldo) ?? 0;
                 }
                 
                 mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.ConexionEstablecida;
@@ -1343,7 +1346,10 @@ namespace Respaldo
         {
             string path,
                     letraUnidad;
-            // Expects a drive-letter path of at least three characters, such as "C:\Datos\Fotos".
+            // Una ruta sin letra de unidad ("/home/ana/docs") conserva sus carpetas en el servidor
+            if (rutaLocal.StartsWith("/"))
+                return rutaLocal;
+            // A drive-letter path of at least three characters, such as "C:\Datos\Fotos".
             // Remove(1) keeps the letter "C", and Remove(0, 3) drops "C:\", leaving "Datos\Fotos".
             // The result is "/C/Datos/Fotos". A drive root "C:\" yields "/C/". A string shorter
             // than three characters throws ArgumentOutOfRangeException.

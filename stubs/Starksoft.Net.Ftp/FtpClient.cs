@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading;
 using FluentFTP;
 
 namespace Starksoft.Net.Ftp
@@ -75,6 +76,8 @@ namespace Starksoft.Net.Ftp
                 // A missing host or user is the caller's (ArgumentNullException).
                 if (ex is ArgumentException)
                     throw;
+                if (causa is ThreadAbortException)
+                    throw causa;
                 if (causa is FluentFTP.Exceptions.FtpAuthenticationException)
                     throw new FtpLoginException("Unable to log into FTP destination with supplied username and password. " + Texto(respuesta), ex);
                 if (respuesta != null)
@@ -107,14 +110,7 @@ namespace Starksoft.Net.Ftp
         /// <summary>True when the path names a file or a folder on the server.</summary>
         public bool Exists(string path)
         {
-            try
-            {
-                return Conexion().FileExists(path) || cliente.DirectoryExists(path);
-            }
-            catch (Exception ex)
-            {
-                throw Traduce(ex, "Unable to check " + path + ". ");
-            }
+            return Ejecuta(() => Conexion().FileExists(path) || cliente.DirectoryExists(path), "Unable to check " + path + ". ");
         }
 
         public void MakeDirectory(string path)
@@ -145,6 +141,9 @@ namespace Starksoft.Net.Ftp
                 {
                     FtpStatus subida = cliente.UploadStream(local, remotePath,
                         action == FileAction.Resume ? FtpRemoteExists.Resume : FtpRemoteExists.Overwrite, false, progreso);
+                    // A resumed file that is already complete on the server has been sent.
+                    if (subida == FtpStatus.Skipped && action == FileAction.Resume)
+                        subida = FtpStatus.Success;
                     if (subida == FtpStatus.Success && AutoChecksumValidation != HashingFunction.None)
                         VerificaChecksum(localPath, remotePath);
                     return subida;
@@ -214,9 +213,10 @@ namespace Starksoft.Net.Ftp
                 ServerResponse(this, new FtpResponseEventArgs(new FtpResponse((FtpResponseCode)codigo)));
         }
 
-        /// <summary>Runs a FluentFTP call; this library's own exceptions pass as they are, any other
+        /// <summary>Runs a FluentFTP call; this library's own exceptions pass as they are, a thread
+        /// abort (which FluentFTP may wrap) closes the connection and passes as it is, any other
         /// failure is mapped by Traduce with the given context.</summary>
-        private static T Ejecuta<T>(Func<T> accion, string contexto)
+        private T Ejecuta<T>(Func<T> accion, string contexto)
         {
             try
             {
@@ -228,7 +228,11 @@ namespace Starksoft.Net.Ftp
             }
             catch (Exception ex)
             {
-                throw Traduce(ex, contexto);
+                ThreadAbortException aborto = Causa(ex) as ThreadAbortException;
+                if (aborto == null)
+                    throw Traduce(ex, contexto);
+                Close();
+                throw aborto;
             }
         }
 

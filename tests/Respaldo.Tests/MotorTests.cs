@@ -252,27 +252,62 @@ namespace Respaldo.Tests
             Assert.False(Global.EjecutandoProceso);
         }
 
-        [Fact]
-        public void SinLicenciaNoSeRespaldaMasAlladeLos500MB()
+        /// <summary>A file backed up by an earlier run, of the given size.</summary>
+        private void YaRespaldado(long tamano)
         {
-            Ficheros ficheros = Escaneado();
-            GuardaServidor(ServidorFtp.Clave);
             using (RespaldoEntities db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
                 fichero grande = fichero.Createfichero(100);
                 grande.Nombre = "grande.iso";
                 grande.Ruta = vigilado;
                 grande.Estado = "Respaldado";
-                grande.Tamano = grande.TamanoRespaldo = 524288000;
+                grande.Tamano = grande.TamanoRespaldo = tamano;
                 db.fichero.AddObject(grande);
                 db.SaveChanges();
             }
+        }
+
+        [Fact]
+        public void SinLicenciaNoSeRespaldaMasAlladeLos500MB()
+        {
+            Ficheros ficheros = Escaneado();
+            GuardaServidor(ServidorFtp.Clave);
+            YaRespaldado(524288000);
 
             ficheros.RespaldaArchivos();
 
             Assert.Equal(MensajesPrincipales.ErrorExedidoTamano, mensajes.Last());
             Assert.Equal("PorRespaldar", Fila("a.txt").Estado);
             Assert.Empty(Directory.GetFiles(ftp.Raiz, "a.txt", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void SinLicenciaElLimiteCuentaLoRespaldadoEnEjecucionesAnteriores()
+        {
+            Ficheros ficheros = Escaneado();
+            GuardaServidor(ServidorFtp.Clave);
+            YaRespaldado(400 * 1048576);
+            using (RespaldoEntities db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
+            {
+                db.fichero.Single(f => f.Nombre == "a.txt").Tamano = 150 * 1048576;
+                db.SaveChanges();
+            }
+
+            ficheros.RespaldaArchivos();
+
+            Assert.Equal(MensajesPrincipales.ErrorExedidoTamano, mensajes.Last());
+            Assert.Equal(EstadoRespaldo.FalloRespaldo, estados.Last());
+            Assert.Empty(Directory.GetFiles(ftp.Raiz, "a.txt", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void LaRutaEnElServidorConservaLaRutaLocal()
+        {
+            MethodInfo rutaFtp = typeof(Ficheros).GetMethod("DevuelveRutaFTP", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<string, object> ruta = local => rutaFtp.Invoke(new Ficheros(), new object[] { local });
+
+            Assert.Equal("/d1/docs", ruta("/d1/docs"));
+            Assert.Equal("/C/Datos/Fotos", ruta("C:\\Datos\\Fotos"));
         }
 
         [Fact]
