@@ -658,6 +658,8 @@ namespace Respaldo
             mensaje.Estado = EstadoRespaldo.IniciadoProceso;
             this.OnMensajeando(this, mensaje);
             this.OnProcesoIniciado(this, new EventArgs());
+            // Los mensajes que siguen al inicio son del respaldo en curso
+            mensaje.Estado = EstadoRespaldo.Respaldando;
 
             EnterpriseDT.Net.Ftp.FTPConnection _conexionFTP = new EnterpriseDT.Net.Ftp.FTPConnection();
             ArchivoEventArgs archivo = new ArchivoEventArgs();

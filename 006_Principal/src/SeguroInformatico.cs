@@ -89,6 +89,7 @@ namespace Principal
         private KryptonGroupBox kryptonGroupBox5;
         private KryptonGroupBox kryptonGroupBox6;
         private System.Windows.Forms.Timer CorreoTimer;
+        private System.Windows.Forms.Timer ActualizacionTimer;
         private ContextMenuStrip DirectorioContextMenuStrip;
         private ToolStripMenuItem DirectorioToolStripMenuItem;
         private KryptonButton RespaldarButton;
@@ -243,6 +244,7 @@ namespace Principal
             estableceProximoRespaldo();
             CorreoTimer.Enabled = true;
             estableceProximoEnvioCorreo();
+            ActualizacionTimer.Enabled = true;
             
             ActualizaIdiomaComboBox();
 
@@ -325,6 +327,9 @@ namespace Principal
                 {
                     HabilitarMenuGridDirectorio(true);
                 }
+                // Emptied first: Mono's grid keeps the old current row, which a shorter list (the
+                // last folder removed) no longer has
+                directorioBindingSource.DataSource = null;
                 directorioBindingSource.DataSource = Directorio.GetDirectorios();
             }
         }
@@ -594,10 +599,13 @@ namespace Principal
         /// The close button only hides the form, and it clears administrator mode so the next
         /// opening is not privileged. The process ends only when Global.Salir or systemShutdown has
         /// been set first. Environment.Exit ends the process, including the background worker
-        /// threads.
+        /// threads. The tray icon is taken down first, here on the UI thread: left to its finalizer
+        /// at exit, Mono's tray code can hang or fail.
         /// </summary>
         private void SeguroInformatico_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (systemShutdown || Global.Salir)
+                notifyIcon1.Dispose();
             if (systemShutdown)
             {
                 Environment.Exit(0);
@@ -634,8 +642,9 @@ namespace Principal
         private void AbrirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowInTaskbar = true;
-            MostrarPantalla(false);
             this.Visible = true;
+            // Después de mostrarla: al cambiar ShowInTaskbar, la ventana se vuelve a crear al mostrarse
+            MostrarPantalla(false);
         }
 
         /// <summary>
@@ -712,13 +721,16 @@ namespace Principal
         }
 
         /// <summary>
-        /// The icon and balloon are switched before the thread check. When this runs off the UI
-        /// thread, those lines run there first, and then the whole method runs again on the UI
-        /// thread through Invoke. In that case the icon and balloon are set twice and the message
-        /// is added to the list only once.
+        /// Runs on the UI thread: a message from a worker thread is handed over through Invoke
+        /// first, so the icon, the balloon and the list are set there, once.
         /// </summary>
         private void archivos_Mensajeando(object sender, MensajeEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                this.Invoke(new MensajeEventHandler(archivos_Mensajeando), this, e); // Actualizando desde otro hilo
+                return;
+            }
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SeguroInformatico));
             switch (e.Estado)
             {
@@ -799,19 +811,10 @@ namespace Principal
                     break;
             }
 
-            // Only the list box update is marshalled. Adding the item and selecting the last index
-            // keeps the newest message in view.
-            if(EstadoListBox.InvokeRequired)
-            {
-                MensajeEventHandler del = new MensajeEventHandler(archivos_Mensajeando);
-                this.Invoke(del,this,e);
-            }
-            else
-            {
-                EstadoListBox.Items.Add(e.Mensaje);
-                EstadoListBox.Refresh();
-                EstadoListBox.SelectedIndex = EstadoListBox.Items.Count - 1;
-            }
+            // Adding the item and selecting the last index keeps the newest message in view.
+            EstadoListBox.Items.Add(e.Mensaje);
+            EstadoListBox.Refresh();
+            EstadoListBox.SelectedIndex = EstadoListBox.Items.Count - 1;
 
             
         }
@@ -861,6 +864,10 @@ namespace Principal
                 // This chained assignment also sets BannerPanel.Top to its own height.
                 InformacionEstadoGroupBox.Top = BannerPanel.Top = BannerPanel.Height;
                 InformacionEstadoGroupBox.Height = this.Height - BannerPanel.Height - statusStrip1.Height - 30;
+                // Over the grids and buttons: when Mono makes the window's controls again, it stacks
+                // them in another order, and BringToFront restacks them only when the index changes
+                InformacionEstadoGroupBox.SendToBack();
+                InformacionEstadoGroupBox.BringToFront();
             }
         }
 
@@ -1514,6 +1521,7 @@ namespace Principal
             this.notifyIcon1 = new NotifyIcon(this.components);
             this.kryptonManager1 = new KryptonManager(this.components);
             this.CorreoTimer = new System.Windows.Forms.Timer(this.components);
+            this.ActualizacionTimer = new System.Windows.Forms.Timer(this.components);
             this.kryptonGroupBox1 = new KryptonGroupBox();
             this.IdiomaComboBox = new KryptonComboBox();
             this.IdiomaLabel = new KryptonWrapLabel();
@@ -2159,6 +2167,11 @@ namespace Principal
             // 
             this.CorreoTimer.Interval = 600000000;
             this.CorreoTimer.Tick += new EventHandler(this.CorreoTimer_Tick);
+            // 
+            // ActualizacionTimer
+            // 
+            this.ActualizacionTimer.Interval = 3600000;
+            this.ActualizacionTimer.Tick += new EventHandler(this.ActualizacionTimer_Tick);
             // 
             // kryptonGroupBox1
             // 

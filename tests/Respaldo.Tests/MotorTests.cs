@@ -230,6 +230,8 @@ namespace Respaldo.Tests
             Assert.Equal(2, respaldando);
             Assert.Equal(5 + 9, bytes);
             Assert.Equal(EstadoRespaldo.Inicio, estados.First());
+            // Only the start message carries the start state.
+            Assert.Equal(1, estados.Count(e => e == EstadoRespaldo.Inicio));
             Assert.Equal(EstadoRespaldo.RespaldoTerminado, estados.Last());
             // A run that ends well clears the failure count; the working copies are removed.
             Assert.Equal(0, VecesIntentos());

@@ -127,6 +127,10 @@ namespace Respaldo.Tests
             var grid = Pantalla.Campo<DataGridView>(ventana, "directorioDataGridView");
             grid.CurrentCell = grid.Rows[1].Cells[1];
             Assert.Equal(otra, Pantalla.Campo<TextBox>(ventana, "DirectorioTextBox").Text);
+            // Removing the folder of the current row, the grid's last, leaves the other row.
+            Directorio.EliminaDirectorio(Directorio.GetDirectorios().Single(d => d.Ruta == otra).DirectorioID);
+            Pantalla.Llama(ventana, "ActualizaGridDirectorios");
+            Assert.Equal(1, grid.Rows.Count);
         }
 
         [Fact]
