@@ -110,6 +110,10 @@ namespace Principal
         private KryptonDataGridViewTextBoxColumn estadoDataGridViewTextBoxColumn;
         private KryptonDataGridViewTextBoxColumn bansera1DataGridViewTextBoxColumn;
         private KryptonDataGridViewTextBoxColumn bandera2DataGridViewTextBoxColumn;
+        // El lugar que el diseñador da a la caja de estado, ya escalado por Mono (AutoScaleMode.Font)
+        private Rectangle lugarInformacionEstado;
+        // Mono vuelve a cargar la forma cada vez que crea de nuevo la ventana (al cambiar ShowInTaskbar); Windows, una sola vez
+        private bool cargada;
         
 
         /// <summary>
@@ -125,6 +129,7 @@ namespace Principal
             cambios.RealizaCambios();
             ServidorFTP.EstablecePorDefecto();
             InitializeComponent();
+            lugarInformacionEstado = InformacionEstadoGroupBox.Bounds;
             login = new Login();
             archivos = new Archivos();
             ficheros = new Ficheros();
@@ -203,10 +208,12 @@ namespace Principal
 
         /// <summary>
         /// Hiding the form and taking it off the taskbar before base.OnLoad keeps the window from
-        /// flashing on screen when the application starts into the tray.
+        /// flashing on screen when the application starts into the tray. It runs once per process.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            if (cargada) return;
+            cargada = true;
             // Make the form disappear and not show up in the taskbar
             this.Visible = false;
             ShowInTaskbar = false;
@@ -599,13 +606,18 @@ namespace Principal
         /// The close button only hides the form, and it clears administrator mode so the next
         /// opening is not privileged. The process ends only when Global.Salir or systemShutdown has
         /// been set first. Environment.Exit ends the process, including the background worker
-        /// threads. The tray icon is taken down first, here on the UI thread: left to its finalizer
-        /// at exit, Mono's tray code can hang or fail.
+        /// threads. The tray icon, the message boxes this form owns and the form itself are disposed
+        /// first, here on the UI thread: Mono runs the finalizers of what is left at exit, and there
+        /// its tray and window code can hang or fail.
         /// </summary>
         private void SeguroInformatico_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (systemShutdown || Global.Salir)
+            {
                 notifyIcon1.Dispose();
+                foreach (Form propio in OwnedForms) propio.Dispose();
+                Dispose();
+            }
             if (systemShutdown)
             {
                 Environment.Exit(0);
@@ -856,8 +868,7 @@ namespace Principal
         {
             if(EsAdministrador)
             {
-                InformacionEstadoGroupBox.Location = new System.Drawing.Point(7, 421);
-                InformacionEstadoGroupBox.Size = new System.Drawing.Size(885, 130);
+                InformacionEstadoGroupBox.Bounds = lugarInformacionEstado;
             }
             else
             {
