@@ -129,6 +129,9 @@ namespace Principal
             cambios.RealizaCambios();
             ServidorFTP.EstablecePorDefecto();
             InitializeComponent();
+            // Not show up in the taskbar: set before the first window is created, since Mono
+            // creates the window again on each change and leaves the first one on the desktop
+            ShowInTaskbar = false;
             lugarInformacionEstado = InformacionEstadoGroupBox.Bounds;
             login = new Login();
             archivos = new Archivos();
@@ -207,16 +210,15 @@ namespace Principal
         }
 
         /// <summary>
-        /// Hiding the form and taking it off the taskbar before base.OnLoad keeps the window from
-        /// flashing on screen when the application starts into the tray. It runs once per process.
+        /// Hiding the form before base.OnLoad keeps the window from flashing on screen when the
+        /// application starts into the tray. It runs once per process.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             if (cargada) return;
             cargada = true;
-            // Make the form disappear and not show up in the taskbar
+            // Make the form disappear
             this.Visible = false;
-            ShowInTaskbar = false;
             // Now call the base class as per normal
             base.OnLoad(e);
         }
