@@ -14,6 +14,7 @@ namespace Actualizador
         static Process myProcess;
         static string AbiertoPorSeguroInformatico;
         static string ActualizaAlSalir;
+        static bool copiaFallida;
         
         static void Main(string[] args)
         {
@@ -27,18 +28,19 @@ namespace Actualizador
                 if ( ActualizaAlSalir == "AlIniciar")
                     LevantaAplicacion ();
                 // This runs after the relaunch and removes only top-level files; the Update folder
-                // itself stays.
-                EliminaFicheros();
+                // itself stays. After a failed copy the update stays there, to be applied again.
+                if (!copiaFallida)
+                    EliminaFicheros();
             }
         }
         
         static private void CargaVariables(string[] args)
         {
-            if ( args[0] == null)
+            if ( args.Length == 0 || args[0] == null)
                 return;
             if ( args[0] == "SI")   
                 AbiertoPorSeguroInformatico = "SI";
-            if ( args[1] != null)
+            if ( args.Length > 1 && args[1] != null)
             {
                 if ( args[1] == "AlCerrar")
                     ActualizaAlSalir = "AlCerrar"; 
@@ -107,6 +109,7 @@ namespace Actualizador
                 }
                 catch ( Exception e)
                 {
+                    copiaFallida = true;
                     Console.WriteLine ( e.Message);
                     Console.ReadLine();
                 }
@@ -152,6 +155,7 @@ namespace Actualizador
         {
             RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Seguro Informatico", false);
             string rutaPrograma = reg.GetValue("InstallPath").ToString();
+            reg.Close();
             return ( rutaPrograma);
         }
         
