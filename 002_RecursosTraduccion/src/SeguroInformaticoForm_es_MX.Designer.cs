@@ -26,7 +26,7 @@ namespace Recursos.Traduccion {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Recursos.Traduccion.SeguroInformaticoForm.es'MX", typeof(SeguroInformaticoForm_es_MX).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Recursos.Traduccion.SeguroInformaticoForm.es-MX", typeof(SeguroInformaticoForm_es_MX).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -20,10 +20,9 @@ namespace Respaldo.Tests
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
                 var clases = typeof(Login).Assembly.GetTypes()
-                    .Where(t => t.GetProperty("ResourceManager", BindingFlags.Public | BindingFlags.Static) != null
-                        && t != typeof(SeguroInformaticoForm_es_MX))
+                    .Where(t => t.GetProperty("ResourceManager", BindingFlags.Public | BindingFlags.Static) != null)
                     .ToList();
-                Assert.Equal(12, clases.Count);
+                Assert.Equal(13, clases.Count);
                 foreach (Type clase in clases)
                 {
                     foreach (PropertyInfo clave in clase.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -32,6 +31,8 @@ namespace Respaldo.Tests
                         Assert.True(!string.IsNullOrEmpty((string)clave.GetValue(null)), clase.Name + "." + clave.Name);
                     }
                 }
+                // The es-MX class reads the Spanish texts whatever the thread's language.
+                Assert.Equal("Salir", SeguroInformaticoForm_es_MX.SalirToolStripMenuItem);
                 Assert.Equal("Se encontraron 3 archivos nuevos", MensajesPrincipales.SeEncontraron + " " + 3 + " " + MensajesPrincipales.ArchivosNuevos);
             }
             finally
