@@ -302,9 +302,10 @@ namespace Respaldo
             using (RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
                 // Matching is by substring on Ruta, so any stored path that contains this
-                // directory text counts, not only paths that start with it.
+                // directory text counts, not only paths that start with it. Ruta has no trailing
+                // backslash and Dir has one, so one is added to Ruta for the folder's own files.
                 return (from c in database.fichero where 
-                           c.Ruta.Contains(Dir) select c).ToList().Count() > 0;
+                           (c.Ruta + @"\").Contains(Dir) select c).ToList().Count() > 0;
             }
         }
 
@@ -318,64 +319,71 @@ namespace Respaldo
                                    select c).SingleOrDefault();
 
                 fichero.Estado = estado.ToString();
+                // The new date and size are stored, so the next run sees the file as unchanged.
+                fichero.UltimaModificacion = archivo.FechaUltimaModificacion;
+                fichero.Tamano = archivo.Tamano;
                 database.SaveChanges();
             }
         }
 
         private void AdicionaRegistro(Archivo archivo, EstadoRespaldo estado)
         {
-            RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion());
-            fichero tabla = new fichero();
+            using (RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
+            {
+                fichero tabla = new fichero();
 
-            // NextID runs a query for every inserted record, so inserting N files costs N extra
-            // queries.
-            tabla.FicheroID = NextID();
-            tabla.Nombre = archivo.NombreFichero;
-            tabla.UltimaModificacion = archivo.FechaUltimaModificacion;
-            tabla.Ruta = archivo.Ruta;
-            tabla.Tamano = archivo.Tamano;
-            tabla.Estado = estado.ToString();
+                // NextID runs a query for every inserted record, so inserting N files costs N extra
+                // queries.
+                tabla.FicheroID = NextID();
+                tabla.Nombre = archivo.NombreFichero;
+                tabla.UltimaModificacion = archivo.FechaUltimaModificacion;
+                tabla.Ruta = archivo.Ruta;
+                tabla.Tamano = archivo.Tamano;
+                tabla.Estado = estado.ToString();
 
-            database.fichero.AddObject(tabla);
-            database.SaveChanges();
+                database.fichero.AddObject(tabla);
+                database.SaveChanges();
+            }
         }
 
         private void AdicionaTodos(String[] ficheros)
         {
             ArchivoEventArgs args = new ArchivoEventArgs();
             args.CantidadArchivos = ficheros.Count();
-            RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion());
-            int i = 0;
-
-            foreach (var rutaFichero in ficheros)
+            using (RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
-                i++;
-                args.ArchivoActual = i;
+                int i = 0;
 
-                FileInfo fileInfo = new FileInfo(rutaFichero);
-                Archivo archivo = new Archivo();
-                archivo.NombreFichero = fileInfo.Name;
-                archivo.FechaUltimaModificacion = fileInfo.LastWriteTime;
-                archivo.Tamano = fileInfo.Length;
-                archivo.Ruta = fileInfo.DirectoryName;
+                foreach (var rutaFichero in ficheros)
+                {
+                    i++;
+                    args.ArchivoActual = i;
+
+                    FileInfo fileInfo = new FileInfo(rutaFichero);
+                    Archivo archivo = new Archivo();
+                    archivo.NombreFichero = fileInfo.Name;
+                    archivo.FechaUltimaModificacion = fileInfo.LastWriteTime;
+                    archivo.Tamano = fileInfo.Length;
+                    archivo.Ruta = fileInfo.DirectoryName;
 
 
-                fichero tabla = new fichero();
+                    fichero tabla = new fichero();
 
-                tabla.FicheroID = NextID();
-                tabla.Nombre = archivo.NombreFichero;
-                tabla.UltimaModificacion = archivo.FechaUltimaModificacion;
-                tabla.Ruta = archivo.Ruta;
-                tabla.Tamano = archivo.Tamano;
-                tabla.Estado = EstadoRespaldo.PorRespaldar.ToString();
+                    tabla.FicheroID = NextID();
+                    tabla.Nombre = archivo.NombreFichero;
+                    tabla.UltimaModificacion = archivo.FechaUltimaModificacion;
+                    tabla.Ruta = archivo.Ruta;
+                    tabla.Tamano = archivo.Tamano;
+                    tabla.Estado = EstadoRespaldo.PorRespaldar.ToString();
 
-                database.fichero.AddObject(tabla);
-                // The progress event fires before the row is saved, so a listener may see a count
-                // that has not reached the database yet.
-                OnActualizandoArchivo(this, args);
-                // SaveChanges runs once per file, so a failure part way through leaves the earlier
-                // files already stored.
-                database.SaveChanges();
+                    database.fichero.AddObject(tabla);
+                    // The progress event fires before the row is saved, so a listener may see a count
+                    // that has not reached the database yet.
+                    OnActualizandoArchivo(this, args);
+                    // SaveChanges runs once per file, so a failure part way through leaves the earlier
+                    // files already stored.
+                    database.SaveChanges();
+                }
             }
         }
         #endregion
@@ -389,26 +397,28 @@ namespace Respaldo
         {
             List<string> directorios = new List<string>();
 
-            RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion());
-            var d = from p in database.directorio
-                    select p;
-
-            // A null return, not an empty list, tells ActualizaBaseDatos that no folders are
-            // configured.
-            if (d.Count() < 1)
-                return null;
-
-            foreach (var ficheroDb in d)
+            using (RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
-                string directorio = ficheroDb.Ruta;
-                // A trailing backslash is added so that every stored folder path ends the same way
-                // before scanning and the substring match.
-                if (!directorio.EndsWith(@"\"))
-                {
-                    directorio = ficheroDb.Ruta + @"\";
-                }
+                var d = from p in database.directorio
+                        select p;
 
-                directorios.Add(directorio);
+                // A null return, not an empty list, tells ActualizaBaseDatos that no folders are
+                // configured.
+                if (d.Count() < 1)
+                    return null;
+
+                foreach (var ficheroDb in d)
+                {
+                    string directorio = ficheroDb.Ruta;
+                    // A trailing backslash is added so that every stored folder path ends the same way
+                    // before scanning and the substring match.
+                    if (!directorio.EndsWith(@"\"))
+                    {
+                        directorio = ficheroDb.Ruta + @"\";
+                    }
+
+                    directorios.Add(directorio);
+                }
             }
             return directorios;
         }
@@ -545,8 +555,10 @@ namespace Respaldo
                         args.ArchivoActual = i;
                         try
                         {
-                            // This is called before each upload on the same connection.
-                            ftpConnection.ResumeTransfer();
+                            // Only a record left "Respaldando" by an interrupted run resumes its
+                            // upload; any other upload replaces the remote copy.
+                            if (ficheroDb.Estado == "Respaldando")
+                                ftpConnection.ResumeTransfer();
                             // The record is marked "Respaldando" before the upload, so a failure
                             // after this point leaves it in that state, and the next run selects
                             // it again.
@@ -555,9 +567,16 @@ namespace Respaldo
                             // The remote folder mirrors the local one under a top-level folder
                             // named for the drive letter.
                             string rutaArchivoFTP = DevuelveRutaFTP(ficheroDb.Ruta);
-                            if (!ftpConnection.DirectoryExists(rutaArchivoFTP))
+                            // Each missing level is created in turn, since the server creates
+                            // only one folder at a time.
+                            string rutaParcial = "";
+                            foreach (string carpeta in rutaArchivoFTP.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
                             {
-                                ftpConnection.CreateDirectory(rutaArchivoFTP);
+                                rutaParcial = rutaParcial + "/" + carpeta;
+                                if (!ftpConnection.DirectoryExists(rutaParcial))
+                                {
+                                    ftpConnection.CreateDirectory(rutaParcial);
+                                }
                             }
                             mensaje.Mensaje = "Respaldando el fichero " + ficheroDb.Ruta + @"\" + ficheroDb.Nombre;
                             OnMensajeando(this, mensaje);
@@ -663,9 +682,10 @@ namespace Respaldo
                 }
                 finally
                 {
-                    // The finally block clears the flag on every path out of the connection block,
-                    // including the returns inside the loop.
+                    // The finally block clears the flag and closes the connection on every path out
+                    // of the connection block, including the returns inside the loop.
                     Global.EjecutandoProceso = false;
+                    ftpConnection.Close();
                 }
             }
         }

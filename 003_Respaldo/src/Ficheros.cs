@@ -82,6 +82,9 @@ namespace Respaldo
         
         private bool EsByteTransferidoReal = false;
 
+        // Directorios cuyo listado falló en la última búsqueda: sus ficheros no se dan por eliminados
+        private List<string> directoriosNoLeidos = new List<string>();
+
         #region Actualiza la BD
 
         // Actualiza la BD para identificar los archivos nuevos
@@ -90,61 +93,67 @@ namespace Respaldo
         public void ActualizaBaseDatos()
         {
             // A shared flag keeps a database refresh and a backup run from overlapping. The flag
-            // is set only after this check passes and is cleared at the end of the method.
+            // is set only after this check passes and is cleared when the method ends, normally
+            // or by an exception.
             if (Global.EjecutandoProceso == true)
                 return;
             SeleccionaIdioma();
             Global.EjecutandoProceso = true;
+            try
+            {
+                this.OnProcesoIniciado(this, new EventArgs());
+                mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.BuscandoArchivosNuevosModificados;
+                mensaje.Estado = EstadoRespaldo.ActualizandoDatos;
+                this.OnMensajeando(this, mensaje);
 
-            this.OnProcesoIniciado(this, new EventArgs());
-            mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.BuscandoArchivosNuevosModificados;
-            mensaje.Estado = EstadoRespaldo.ActualizandoDatos;
-            this.OnMensajeando(this, mensaje);
+                List<fichero> ficherosDesdeDirectorios;
+                List<fichero> ficherosDesdeBaseDatos;
 
-            List<fichero> ficherosDesdeDirectorios;
-            List<fichero> ficherosDesdeBaseDatos;
-
-            ficherosDesdeDirectorios = this.GetFicherosDesdeDirectorio();
-            ficherosDesdeBaseDatos = this.GetFicherosDesdeBaseDatos();
+                ficherosDesdeDirectorios = this.GetFicherosDesdeDirectorio();
+                ficherosDesdeBaseDatos = this.GetFicherosDesdeBaseDatos();
             
-            //Estos se van a adicionar a la BD
-            GetFicherosNuevos(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
-            mensaje.Mensaje = DateTime.Now.ToString() + " " + 
-                Recursos.Traduccion.MensajesPrincipales.SeEncontraron + " " + 
-                FicherosNuevos.Count() + " " + Recursos.Traduccion.MensajesPrincipales.ArchivosNuevos;
-            this.OnMensajeando(this, mensaje);
+                //Estos se van a adicionar a la BD
+                GetFicherosNuevos(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
+                mensaje.Mensaje = DateTime.Now.ToString() + " " + 
+                    Recursos.Traduccion.MensajesPrincipales.SeEncontraron + " " + 
+                    FicherosNuevos.Count() + " " + Recursos.Traduccion.MensajesPrincipales.ArchivosNuevos;
+                this.OnMensajeando(this, mensaje);
 
-            //Estos se van a modificar en la BD y la BD debe 
-            //de identificarlos como para respaldar
-            GetFicherosModificados(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
-            mensaje.Mensaje = DateTime.Now.ToString() + " " + 
-                Recursos.Traduccion.MensajesPrincipales.SeEncontraron + " " + 
-                FicherosModificados.Count() + " " + Recursos.Traduccion.MensajesPrincipales.ArchivosModificados;
-            mensaje.ArchivosNuevos = FicherosNuevos.Count();
-            mensaje.ArchivosModificados = FicherosModificados.Count();
-            mensaje.Estado = EstadoRespaldo.BusquedaTerminada;
-            this.OnMensajeando(this, mensaje);
+                //Estos se van a modificar en la BD y la BD debe 
+                //de identificarlos como para respaldar
+                GetFicherosModificados(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
+                mensaje.Mensaje = DateTime.Now.ToString() + " " + 
+                    Recursos.Traduccion.MensajesPrincipales.SeEncontraron + " " + 
+                    FicherosModificados.Count() + " " + Recursos.Traduccion.MensajesPrincipales.ArchivosModificados;
+                mensaje.ArchivosNuevos = FicherosNuevos.Count();
+                mensaje.ArchivosModificados = FicherosModificados.Count();
+                mensaje.Estado = EstadoRespaldo.BusquedaTerminada;
+                this.OnMensajeando(this, mensaje);
 
-            if (FicherosNuevos.Count() > 0) 
-            {
-                this.AdicionaFicheros(FicherosNuevos);
+                if (FicherosNuevos.Count() > 0) 
+                {
+                    this.AdicionaFicheros(FicherosNuevos);
+                }
+
+                if (FicherosModificados.Count() > 0)
+                {
+                    this.ModificaFicheros(FicherosModificados);
+                }
+                // Deletions are computed from the same snapshots taken before the inserts. Rows added
+                // moments ago are not in ficherosDesdeBaseDatos, so they can never be picked as
+                // deleted.
+                GetFicherosEliminados(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
+                this.BorraFicherosEliminados(FicherosEliminados);
+
+                mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.RevisionFinalizada;
+                mensaje.Estado = EstadoRespaldo.Actualizado;
+                this.OnMensajeando(this, mensaje);
+                this.OnProcesoTerminado(this, new EventArgs());
             }
-
-            if (FicherosModificados.Count() > 0)
+            finally
             {
-                this.ModificaFicheros(FicherosModificados);
+                Global.EjecutandoProceso = false;
             }
-            // Deletions are computed from the same snapshots taken before the inserts. Rows added
-            // moments ago are not in ficherosDesdeBaseDatos, so they can never be picked as
-            // deleted.
-            GetFicherosEliminados(ficherosDesdeDirectorios, ficherosDesdeBaseDatos);
-            this.BorraFicherosEliminados(FicherosEliminados);
-
-            mensaje.Mensaje = DateTime.Now.ToString() + " " + Recursos.Traduccion.MensajesPrincipales.RevisionFinalizada;
-            mensaje.Estado = EstadoRespaldo.Actualizado;
-            this.OnMensajeando(this, mensaje);
-            this.OnProcesoTerminado(this, new EventArgs());
-            Global.EjecutandoProceso = false;
         }
 
         public List<fichero> GetFicherosDesdeDirectorio()
@@ -153,6 +162,7 @@ namespace Respaldo
             List<fichero> ficherosDesdeDirectorios = new List<fichero>();
 
             directorios = Directorio.GetDirectorios();
+            directoriosNoLeidos = new List<string>();
 
             foreach (directorio dir in directorios)
             {
@@ -165,7 +175,7 @@ namespace Respaldo
         /// <summary>
         /// file_list is a shared accumulator that the recursion fills in place. Subdirectories are
         /// walked before the files of the current folder. A folder whose listing fails adds nothing
-        /// but does not stop its siblings.
+        /// but does not stop its siblings; it is noted in directoriosNoLeidos.
         /// </summary>
         private List<fichero> GetFicheros(DirectoryInfo dir_info, List<fichero> file_list)
         {
@@ -187,8 +197,9 @@ namespace Respaldo
             }
             catch
             {
-                // Si hay un error en el directorio, no se hace nada
+                // Si hay un error en el directorio, se anota y
                 // simplemente continua la ejecución del método
+                directoriosNoLeidos.Add(dir_info.FullName);
             }
 
             try
@@ -205,8 +216,8 @@ namespace Respaldo
                     file_list.Add(fiche);
                 }
             }
-            // Si hay un error pasa al próximo directorio
-            catch { }
+            // Si hay un error se anota y pasa al próximo directorio
+            catch { directoriosNoLeidos.Add(dir_info.FullName); }
             finally { }
             return file_list;
         }
@@ -255,8 +266,9 @@ namespace Respaldo
             )
         {
             FicheroNuevoComparer ficheroNuevoComparer = new FicheroNuevoComparer();
-            // Selecciona los ficheros eliminados
+            // Selecciona los ficheros eliminados, menos los de un directorio que no se pudo leer
             var q = from a in ficherosDesdeBaseDatos.Except<fichero>(ficherosDesdeDirectorios, ficheroNuevoComparer)
+                    where !directoriosNoLeidos.Any(d => a.Ruta.StartsWith(d))
                     select a;
 
             FicherosEliminados = new List<fichero>(q);
@@ -286,6 +298,7 @@ namespace Respaldo
                         //Antes del service que se usaba modificado alguna vez estaba en tamanoRespaldo no lo cambio para que no haya conflicto
                         //con los que estan respaldados
                         FechaRespaldo = d.FechaRespaldo,
+                        TamanoRespaldo = d.TamanoRespaldo,
                         UltimaModificacion = n.UltimaModificacion,
                         Estado = d.Estado,
                         Bansera1 = d.Bansera1,
@@ -749,11 +762,10 @@ namespace Respaldo
                     archivoEventArgs.CantidadTotalArchivos = ficherosPorRespaldar.Count;
                     archivoEventArgs.ArchivoActual = posFichero;
 
-                    // This line is outside the per-file try. If the file no longer exists, the
-                    // FileNotFoundException (an IOException) reaches the outer IOException
-                    // handler, and the whole run ends with the connection-error message.
+                    // This line is outside the per-file try, so a file that no longer exists is
+                    // given size 0 here; the copy below then reports it missing and skips it.
                     FileInfo file = new FileInfo(fichero.Ruta + "\\" + fichero.Nombre);
-                    archivoEventArgs.TamanoArchivo = file.Length;
+                    archivoEventArgs.TamanoArchivo = file.Exists ? file.Length : 0;
                     this.OnRespaldandoArchivo(this, archivoEventArgs);
 
                     archivo.ArchivoActual = posFichero;
@@ -1172,6 +1184,8 @@ namespace Respaldo
                 if (Global.Salir == false)
                     this.OnProcesoTerminado(this, new EventArgs());
                 Global.EjecutandoProceso = false;
+                // Se cierra la conexión con el FTP
+                conexionFTP.Close();
             }
         }
 

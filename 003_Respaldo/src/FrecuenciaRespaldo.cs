@@ -204,8 +204,8 @@ namespace Respaldo
         }
 
         /// <summary>
-        /// Returns null when nothing is scheduled: no row, schedule disabled, no start time, or a
-        /// one-off start already past.
+        /// Returns null when nothing is scheduled: no row, schedule disabled, no start time, a
+        /// one-off start already past, or a past custom start with no interval.
         /// </summary>
         public DateTime? GetProximoRespaldo()
         {
@@ -289,6 +289,8 @@ namespace Respaldo
                     actual2 = configuracion.InicioRespaldo.Value;
 
                     if (actual < actual2) return actual2;
+                    // Without an interval the start is never moved forward: nothing is scheduled
+                    if (configuracion.Dia == 0 && configuracion.Hora == 0 && configuracion.Minuto == 0) return null;
 
                     while (actual2 < actual)
                     {

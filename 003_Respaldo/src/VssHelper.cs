@@ -50,34 +50,38 @@ namespace Respaldo
                 // process bitness is used.
                 var vsImpl = (IVssImplementation)System.Reflection.Assembly.LoadFile(vssDllPath).CreateInstance("Alphaleonis.Win32.Vss.VssImplementation");
                 
-                IVssBackupComponents bc = vsImpl.CreateVssBackupComponents();
-                bc.InitializeForBackup(null);
-                // This is a full backup without component selection, with bootable system state,
-                // and not partial.
-                bc.SetBackupState(false, true, VssBackupType.Full, false);
-                bc.GatherWriterMetadata();
-                bc.StartSnapshotSet();
+                // Disposing the backup components at the end of the using block also deletes the
+                // snapshot set, which is made without persistence.
+                using (IVssBackupComponents bc = vsImpl.CreateVssBackupComponents())
+                {
+                    bc.InitializeForBackup(null);
+                    // This is a full backup without component selection, with bootable system state,
+                    // and not partial.
+                    bc.SetBackupState(false, true, VssBackupType.Full, false);
+                    bc.GatherWriterMetadata();
+                    bc.StartSnapshotSet();
 
-                // The root name, for example "C:\", is the volume that gets snapshotted.
-                string volumnName = new System.IO.FileInfo(source).Directory.Root.Name;
+                    // The root name, for example "C:\", is the volume that gets snapshotted.
+                    string volumnName = new System.IO.FileInfo(source).Directory.Root.Name;
 
-                Guid snapId = bc.AddToSnapshotSet(volumnName, Guid.Empty);
-                bc.PrepareForBackup();
-                bc.DoSnapshotSet();
+                    Guid snapId = bc.AddToSnapshotSet(volumnName, Guid.Empty);
+                    bc.PrepareForBackup();
+                    bc.DoSnapshotSet();
 
-                // Get snapshot properties 
-                VssSnapshotProperties prop = bc.GetSnapshotProperties(snapId);
+                    // Get snapshot properties 
+                    VssSnapshotProperties prop = bc.GetSnapshotProperties(snapId);
 
-                // Maps the path into the snapshot. For example, "C:\dir\f.txt" becomes the
-                // snapshot device object followed by "\dir\f.txt". Replace swaps every occurrence
-                // of the root text, not only the leading one.
-                string mountPoint = source.Replace(volumnName, prop.SnapshotDeviceObject + @"\");
+                    // Maps the path into the snapshot. For example, "C:\dir\f.txt" becomes the
+                    // snapshot device object followed by "\dir\f.txt". Replace swaps every occurrence
+                    // of the root text, not only the leading one.
+                    string mountPoint = source.Replace(volumnName, prop.SnapshotDeviceObject + @"\");
 
-                int flag = 0;
-                // No progress callback, no copy flags; flag stays 0, so the copy is never
-                // cancelled.
-                CopyFileEx(mountPoint, destination, null, 0, ref flag, 0);
-                
+                    int flag = 0;
+                    // No progress callback, no copy flags; flag stays 0, so the copy is never
+                    // cancelled. A failed copy throws, so the caller does not take it as done.
+                    if (!CopyFileEx(mountPoint, destination, null, 0, ref flag, 0))
+                        throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());
+                }
             }
             catch (Exception)
             {

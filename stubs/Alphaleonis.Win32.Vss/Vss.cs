@@ -27,7 +27,8 @@ namespace Alphaleonis.Win32.Vss
         IVssBackupComponents CreateVssBackupComponents();
     }
 
-    public interface IVssBackupComponents
+    /// <summary>Disposing releases the components and the snapshots they made.</summary>
+    public interface IVssBackupComponents : IDisposable
     {
         void InitializeForBackup(string xml);
         void SetBackupState(bool selectComponents, bool backupBootableSystemState, VssBackupType backupType, bool partialFileSupport);

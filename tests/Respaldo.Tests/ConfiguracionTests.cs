@@ -66,6 +66,11 @@ namespace Respaldo.Tests
                 Pantalla.Campo<DateTimePicker>(pane, "InicioDateTimePicker").Value = DateTime.Today.AddDays(-1);
                 Assert.Equal(new[] { Recursos.Traduccion.FrecuenciaRespaldoControl.ErrorCampoPersonalizadoVacio }, Pantalla.Pulsa(pane, "GuardarButton"));
                 Assert.Null(new FrecuenciaRespaldo().GetProximoRespaldo());
+                // Saved without the pane, a past start without interval schedules nothing.
+                new FrecuenciaRespaldo { HabilitarFrecuencia = true, Repetir = true, Personalizado = true, HoraInicio = DateTime.Today.AddDays(-1) }.GuardaConfiguracion();
+                var proximo = System.Threading.Tasks.Task.Run(() => new FrecuenciaRespaldo().GetProximoRespaldo());
+                Assert.True(proximo.Wait(10000));
+                Assert.Null(proximo.Result);
 
                 Pantalla.Campo<NumericUpDown>(pane, "HoraNumericUpDown").Value = 12;
                 Assert.Equal(new[] { Recursos.Traduccion.FrecuenciaRespaldoControl.ExitoAlGuardar }, Pantalla.Pulsa(pane, "GuardarButton"));

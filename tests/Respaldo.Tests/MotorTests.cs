@@ -160,6 +160,54 @@ namespace Respaldo.Tests
         }
 
         [Fact]
+        public void UnDirectorioQueNoSePuedeLeerConservaSusArchivosYUnErrorLiberaElProceso()
+        {
+            Ficheros ficheros = Escaneado();
+            // The folder is away for a while, as an unplugged drive: its files are not deleted.
+            Directory.Move(vigilado, vigilado + "-fuera");
+            try
+            {
+                ficheros.ActualizaBaseDatos();
+                Assert.Equal(new[] { "a.txt", "b.bin" }, Ficheros.GetArchivos().Select(f => f.Nombre).OrderBy(n => n));
+            }
+            finally
+            {
+                Directory.Move(vigilado + "-fuera", vigilado);
+            }
+
+            // A folder row without a path fails the refresh; later runs are not refused.
+            using (RespaldoEntities db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
+            {
+                db.directorio.AddObject(directorio.Createdirectorio(50));
+                db.SaveChanges();
+            }
+            Assert.ThrowsAny<ArgumentException>(() => ficheros.ActualizaBaseDatos());
+            Assert.False(Global.EjecutandoProceso);
+        }
+
+        /// <summary>The other engine of the first version, Archivos, on a folder without subfolders.</summary>
+        [Fact]
+        public void ArchivosNoRepiteLoYaRegistradoYGuardaLoModificado()
+        {
+            string plano = Directory.CreateDirectory(instalacion + "Plano").FullName;
+            Escribe(Path.Combine(plano, "a.txt"), "uno");
+            Directorio.AdicionaDirectorio(plano);
+            Archivos archivos = new Archivos();
+
+            archivos.ActualizaBaseDatos();
+            archivos.ActualizaBaseDatos();
+            Assert.Single(Ficheros.GetArchivos());
+
+            Escribe(Path.Combine(plano, "a.txt"), "uno modificado");
+            File.SetLastWriteTime(Path.Combine(plano, "a.txt"), DateTime.Now.AddMinutes(1));
+            archivos.ActualizaBaseDatos();
+            Assert.Single(archivos.FicherosModificados);
+            Assert.Equal(14, Fila("a.txt").Tamano);
+            archivos.ActualizaBaseDatos();
+            Assert.Empty(archivos.FicherosModificados);
+        }
+
+        [Fact]
         public void MarcaLosEstadosDeLosArchivos()
         {
             Ficheros ficheros = Escaneado();
@@ -237,6 +285,23 @@ namespace Respaldo.Tests
             Assert.Equal(0, VecesIntentos());
             Assert.Empty(Directory.GetFiles(instalacion + "Copia"));
             Assert.False(Global.EjecutandoProceso);
+        }
+
+        [Fact]
+        public void UnArchivoBorradoDesdeLaBusquedaSeOmiteYElRespaldoSigue()
+        {
+            Ficheros ficheros = Escaneado();
+            GuardaServidor(ServidorFtp.Clave);
+            File.Delete(Path.Combine(vigilado, "sub", "b.bin"));
+
+            ficheros.RespaldaArchivos();
+
+            Assert.Contains(MensajesPrincipales.ErrorArchivoNoExiste + " " + Path.Combine(vigilado, "sub") + "\\b.bin", mensajes);
+            Assert.Equal("Respaldado", Fila("a.txt").Estado);
+            Assert.Equal("PorRespaldar", Fila("b.bin").Estado);
+            Assert.Equal(EstadoRespaldo.RespaldoTerminado, estados.Last());
+            // The server is shared by this class's tests, which look for a.txt there.
+            File.Delete(Path.Combine(ftp.Raiz, vigilado.TrimStart('/'), "a.txt"));
         }
 
         [Fact]
