@@ -158,23 +158,23 @@ namespace Principal
         {
             AvisosCorreo CCorreo = new AvisosCorreo();
 
-            CCorreo.CantidadRespaldado = this.CantidadArchivosRespaldadosCheckBox.Checked;
-            CCorreo.CantidadNoRespaldado = this.CantidadArchivosNoRespaldadosCheckBox.Checked;
-            // This box has no digit-only KeyPress filter, so non-numeric text makes int.Parse
-            // throw here, before the try block. A long digit run in any box can also overflow int
-            // and throw here.
-            CCorreo.CorreoDiasRespaldado = int.Parse(this.DiasRespaldosTextBox.Text == "" ? "0" : this.DiasRespaldosTextBox.Text);
-            CCorreo.DetalleRespaldado = this.ListadoArchivosRespaldadosCheckBox.Checked;
-            CCorreo.DetalleNoRespaldado = this.ListadoArchivosNoRespaldadosCheckBox.Checked;
-            CCorreo.CantidadRespaldoFallidos = int.Parse(this.RespaldoFallidosTextBox.Text == "" ? "0" : this.RespaldoFallidosTextBox.Text);
-            CCorreo.CadaCuantosDias = int.Parse(this.CadaCuantosDiasTextBox.Text == "" ? "0" : this.CadaCuantosDiasTextBox.Text);
-            CCorreo.CorreoCadaCuantasHoras = int.Parse(this.CadaCuantasHorasTextBox.Text == "" ? "0" : this.CadaCuantasHorasTextBox.Text);
-            CCorreo.CorreoAQueHora = HoraDateTimePicker.Value;
-
-            // Only the write itself is guarded. Its failure is shown to the user with the
-            // exception message appended and is not rethrown.
+            // The numbers are read inside the try: non-numeric text (the days box has no
+            // digit-only KeyPress filter, and pasted text is not filtered) or a long digit run
+            // that overflows int is shown as a save error, and nothing is saved.
             try
             {
+                CCorreo.CantidadRespaldado = this.CantidadArchivosRespaldadosCheckBox.Checked;
+                CCorreo.CantidadNoRespaldado = this.CantidadArchivosNoRespaldadosCheckBox.Checked;
+                CCorreo.CorreoDiasRespaldado = int.Parse(this.DiasRespaldosTextBox.Text == "" ? "0" : this.DiasRespaldosTextBox.Text);
+                CCorreo.DetalleRespaldado = this.ListadoArchivosRespaldadosCheckBox.Checked;
+                CCorreo.DetalleNoRespaldado = this.ListadoArchivosNoRespaldadosCheckBox.Checked;
+                CCorreo.CantidadRespaldoFallidos = int.Parse(this.RespaldoFallidosTextBox.Text == "" ? "0" : this.RespaldoFallidosTextBox.Text);
+                CCorreo.CadaCuantosDias = int.Parse(this.CadaCuantosDiasTextBox.Text == "" ? "0" : this.CadaCuantosDiasTextBox.Text);
+                CCorreo.CorreoCadaCuantasHoras = int.Parse(this.CadaCuantasHorasTextBox.Text == "" ? "0" : this.CadaCuantasHorasTextBox.Text);
+                CCorreo.CorreoAQueHora = HoraDateTimePicker.Value;
+
+                // A failure is shown to the user with the exception message appended and is not
+                // rethrown.
                 CCorreo.GuardaConfiguracion();
                 MessageBox.Show(MensajesPrincipales.ExitoSalvar, "Garverel Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -185,25 +185,25 @@ namespace Principal
         }
 
         /// <summary>
-        /// This rejects every keystroke that is not a single digit, including Backspace, so the
-        /// user can type digits but cannot delete them with that key. Pasted text is not filtered.
+        /// This rejects every keystroke that is not a single digit, except control keys such as
+        /// Backspace, so typed digits can still be deleted. Pasted text is not filtered.
         /// </summary>
         private void RespaldoFallidosTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             Int32 numero = 0;
-            e.Handled = !Int32.TryParse(e.KeyChar.ToString(), out numero);
+            e.Handled = !char.IsControl(e.KeyChar) && !Int32.TryParse(e.KeyChar.ToString(), out numero);
         }
 
         private void CadaCuantasHorasTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             Int32 numero = 0;
-            e.Handled = !Int32.TryParse(e.KeyChar.ToString(), out numero);
+            e.Handled = !char.IsControl(e.KeyChar) && !Int32.TryParse(e.KeyChar.ToString(), out numero);
         }
 
         private void CadaCuantosDiasTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             Int32 numero = 0;
-            e.Handled = !Int32.TryParse(e.KeyChar.ToString(), out numero);
+            e.Handled = !char.IsControl(e.KeyChar) && !Int32.TryParse(e.KeyChar.ToString(), out numero);
         }
 
         // Selecciona el idioma de la aplicacion

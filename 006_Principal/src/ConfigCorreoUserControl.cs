@@ -126,7 +126,9 @@ namespace Principal
 
         public bool EsValidoCorreo(ref KryptonTextBox textBox, String correo)
         {
-            String patternCorreo = @"^([\w\d\-\.]+)@{1}(([\w\d\-]{1,67})|([\w\d\-]+\.[\w\d\-]{1,67}))\.(([a-zA-Z\d]{2,4})(\.[a-zA-Z\d]{2})?)$";
+            // A plus sign in the name, several subdomain levels and top-level domains of up to 63
+            // letters are valid.
+            String patternCorreo = @"^([\w\d\-\.\+]+)@{1}(([\w\d\-]+\.)*[\w\d\-]{1,67})\.(([a-zA-Z\d]{2,63})(\.[a-zA-Z\d]{2})?)$";
             Regex reg = new Regex(patternCorreo);
             
             if (reg.IsMatch(correo))

@@ -338,6 +338,7 @@ namespace Principal
             foreach (Control ctrl in this.HeaderGroup.Panel.Controls)
             {
                 this.HeaderGroup.Panel.Controls.Remove(ctrl);
+                ctrl.Dispose();
             }
         }
 

@@ -106,12 +106,16 @@ namespace Principal
         private void ComprobarConectividadButton_Click(object sender, EventArgs e)
         {
             String Mensaje = null;
+            Int16 puerto;
             ServidorFTP respaldo = new ServidorFTP();
-            // An empty port stops the test before Int16.Parse is reached. The save handler does
-            // not make this check.
+            // An empty port stops the test before the port is read. The save handler does not make
+            // this check. A port that is not a number up to 32767, the largest that is stored, is
+            // reported as a connection error.
             if ((PuertoTextBox.Text == ""))
                 MessageBox.Show(Recursos.Traduccion.RespaldoUserControl.ErrorPuertoVacio, "Garverel Backup", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (respaldo.PruebaConexion(RespaldoTextBox.Text, UsuarioTextBox.Text, PasswordTextBox.Text, Int16.Parse(PuertoTextBox.Text), (short)SeguridadComboBox.SelectedIndex, (Int16)ModoTransferenciaComboBox.SelectedIndex, (Int16)TipoTransferenciaComboBox.SelectedIndex, (Int16)IntegridadComboBox.SelectedIndex, CompresionCheckBox.Checked, out Mensaje))
+            else if (!Int16.TryParse(PuertoTextBox.Text, out puerto))
+                MessageBox.Show(Recursos.Traduccion.RespaldoUserControl.ErrorConexion + " " + Recursos.Traduccion.RespaldoUserControl.PuertoLabel + " " + PuertoTextBox.Text, "Garverel Backup", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else if (respaldo.PruebaConexion(RespaldoTextBox.Text, UsuarioTextBox.Text, PasswordTextBox.Text, puerto, (short)SeguridadComboBox.SelectedIndex, (Int16)ModoTransferenciaComboBox.SelectedIndex, (Int16)TipoTransferenciaComboBox.SelectedIndex, (Int16)IntegridadComboBox.SelectedIndex, CompresionCheckBox.Checked, out Mensaje))
                 MessageBox.Show(Recursos.Traduccion.RespaldoUserControl.ConexionOK, "Garverel Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
                 MessageBox.Show(Recursos.Traduccion.RespaldoUserControl.ErrorConexion + " " + Mensaje, "Garverel Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -326,9 +326,9 @@ namespace Principal
             }
             else
             {
-                // The decision to enable the context menu is based on the file grid's rows, not
-                // the directory grid's rows.
-                if(ArchivosDataGridView.Rows.Count == 0)
+                // The context menu is enabled when there are directories to act on.
+                List<directorio> directorios = Directorio.GetDirectorios();
+                if(directorios.Count == 0)
                 {
                     HabilitarMenuGridDirectorio(false);
                 }
@@ -339,7 +339,7 @@ namespace Principal
                 // Emptied first: Mono's grid keeps the old current row, which a shorter list (the
                 // last folder removed) no longer has
                 directorioBindingSource.DataSource = null;
-                directorioBindingSource.DataSource = Directorio.GetDirectorios();
+                directorioBindingSource.DataSource = directorios;
             }
         }
 
@@ -381,12 +381,13 @@ namespace Principal
                     // Caps the running total at the file size so the bar's Value never goes past
                     // the Maximum set in ficheros_RespaldandoArchivo.
                     if (TamanoTransferido > TamanoArchivo) TamanoTransferido = TamanoArchivo;
-                    PorcientoActualToolStripProgressBar.Value = (int)(TamanoTransferido);
+                    // The bar counts kilobytes, so a file over 2 GB still fits its int range.
+                    PorcientoActualToolStripProgressBar.Value = (int)(TamanoTransferido / 1024);
 
-                    int Actual = (int)TamanoTransferido;
+                    long Actual = (long)TamanoTransferido;
                     double Total = TamanoArchivo;
 
-                    // Actual is an int here but Total is a double, so this division is not
+                    // Actual is a long here but Total is a double, so this division is not
                     // truncated. For example, 512 of 2048 bytes gives 25.0.
                     double Porciento = (Actual * 100) / Total;
 
@@ -430,7 +431,7 @@ namespace Principal
                 PorcientoActualToolStripStatusLabel.Text = "";
                 PorcientoActualToolStripProgressBar.Minimum = 0;
                 PorcientoActualToolStripProgressBar.Value = 0;
-                PorcientoActualToolStripProgressBar.Maximum = (int)TamanoArchivo;
+                PorcientoActualToolStripProgressBar.Maximum = (int)(TamanoArchivo / 1024);
             }
         }
     
@@ -952,11 +953,12 @@ namespace Principal
         }
 
         /// <summary>
-        /// Unlike the timer, this path does not check Global.EjecutandoProceso or
+        /// Ignored while a process runs, like the timer. Unlike the timer, this path does not check
         /// RespaldoProgramado before starting.
         /// </summary>
         private void RespaldarAhoraToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Global.EjecutandoProceso) return;
             hilo = new Thread(EjecutaRespaldoAutomatico);
             hilo.IsBackground = true;
             hilo.Priority = ThreadPriority.Lowest;
@@ -1020,8 +1022,8 @@ namespace Principal
 
         /// <summary>
         /// The worker is resumed through hilo, which holds only the most recently started thread.
-        /// When hilo is null or not suspended, the exception is swallowed and only the menu state
-        /// changes.
+        /// When hilo is null or not suspended, the exception is swallowed and the menu state stays
+        /// as it is.
         /// </summary>
         private void iniciarToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1031,7 +1033,7 @@ namespace Principal
             }
             catch(Exception)
             {
-                
+                return;
             }
             
             ContinuarToolStripMenuItem.Enabled = false;
@@ -1050,7 +1052,8 @@ namespace Principal
                 hilo.Suspend();
             }
             catch (Exception)
-            {                
+            {
+                return;
             }
             ContinuarToolStripMenuItem.Enabled = true;
             pausarToolStripMenuItem.Enabled = false;
@@ -1059,7 +1062,7 @@ namespace Principal
 
         /// <summary>
         /// Aborting the worker does not clear the flag the worker sets, so Global.EjecutandoProceso
-        /// is reset here to allow new runs.
+        /// is reset here to allow new runs. When hilo cannot be aborted, nothing changes.
         /// </summary>
         private void detenerToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1069,6 +1072,7 @@ namespace Principal
             }
             catch (Exception)
             {
+                return;
             }
             ContinuarToolStripMenuItem.Enabled = false;
             pausarToolStripMenuItem.Enabled = false;
@@ -1161,6 +1165,7 @@ namespace Principal
             RegistryKey procKey;
             procKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Seguro Informatico", false);
             string rutaOrganizacion = procKey.GetValue("InstallPath").ToString();
+            procKey.Close();
             return rutaOrganizacion;
         }
 
@@ -1299,7 +1304,8 @@ namespace Principal
 
         /// <summary>
         /// The next e-mail interval is set before sending so a slow send does not delay the
-        /// schedule. The worker is stored in hilo, replacing any reference to an earlier thread.
+        /// schedule. The mail has a thread of its own: hilo keeps the running process, which pause
+        /// and stop act on.
         /// </summary>
         private void CorreoTimer_Tick(object sender, EventArgs e)
         {
@@ -1307,10 +1313,10 @@ namespace Principal
             
             estableceProximoEnvioCorreo();
             AvisosCorreo aviso = new AvisosCorreo();
-            hilo = new Thread(aviso.EnviaCorreo);
-            hilo.IsBackground = true;
-            hilo.Priority = ThreadPriority.Lowest;
-            hilo.Start();
+            Thread hiloCorreo = new Thread(aviso.EnviaCorreo);
+            hiloCorreo.IsBackground = true;
+            hiloCorreo.Priority = ThreadPriority.Lowest;
+            hiloCorreo.Start();
 
         }
 
@@ -1418,8 +1424,8 @@ namespace Principal
         }
 
         /// <summary>
-        /// Column 7 is Estado. Its stored enum name is replaced by translated text and the row's
-        /// color is set. Any other value is left as it is.
+        /// Column 7 is Estado. Its stored enum name is shown as translated text, in the displayed
+        /// value only, and the row's color is set. Any other value is left as it is.
         /// </summary>
         private void ArchivosDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -1430,19 +1436,19 @@ namespace Principal
                 switch (e.Value.ToString())
                 {
                     case "PorRespaldar":
-                        dgvr.Cells[7].Value = SeguroInformaticoForm.EstadoPorRespaldar;
+                        e.Value = SeguroInformaticoForm.EstadoPorRespaldar;
                         dgvr.DefaultCellStyle.ForeColor = Color.Red;
                         break;
                     case "Respaldando":
-                        dgvr.Cells[7].Value = SeguroInformaticoForm.EstadoRespaldando;
+                        e.Value = SeguroInformaticoForm.EstadoRespaldando;
                         dgvr.DefaultCellStyle.ForeColor = Color.Blue;
                         break;
                     case "Respaldado":
-                        dgvr.Cells[7].Value = SeguroInformaticoForm.EstadoRespaldado;
+                        e.Value = SeguroInformaticoForm.EstadoRespaldado;
                         dgvr.DefaultCellStyle.ForeColor = Color.Green;
                         break;
                     case "Omitido":
-                        dgvr.Cells[7].Value = SeguroInformaticoForm.EstadoOmitido;
+                        e.Value = SeguroInformaticoForm.EstadoOmitido;
                         dgvr.DefaultCellStyle.ForeColor = Color.Gray;
                         break;
                 }

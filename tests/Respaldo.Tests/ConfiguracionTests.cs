@@ -127,7 +127,7 @@ namespace Respaldo.Tests
                 Pantalla.Campo<TextBox>(correo, "ServidorCorreoTextBox").Text = "127.0.0.1";
                 Pantalla.Campo<TextBox>(correo, "PuertoTextBox").Text = "2525";
                 Pantalla.Campo<TextBox>(correo, "CorreoRemitenteTextBox").Text = "no-valido";
-                Pantalla.Campo<TextBox>(correo, "CorreoDestinatarioTextBox").Text = "admin@ejemplo.mx";
+                Pantalla.Campo<TextBox>(correo, "CorreoDestinatarioTextBox").Text = "ana+respaldo@correo.empresa.example.museum";
                 Assert.Equal(new[] { Recursos.Traduccion.ConfigCorreoUserControl.ErrorCorreosInvalidos }, Pantalla.Pulsa(correo, "GuardarButton"));
                 Pantalla.Campo<TextBox>(correo, "CorreoRemitenteTextBox").Text = "respaldo@ejemplo.mx";
                 Assert.Equal(new[] { Recursos.Traduccion.MensajesPrincipales.ExitoSalvar }, Pantalla.Pulsa(correo, "GuardarButton"));
@@ -139,6 +139,11 @@ namespace Respaldo.Tests
                 Pantalla.Campo<CheckBox>(avisos, "CadaCuantasHorasCheckBox").Checked = true;
                 Pantalla.Campo<TextBox>(avisos, "CadaCuantasHorasTextBox").Text = "6";
                 Pantalla.Campo<CheckBox>(avisos, "CantidadArchivosRespaldadosCheckBox").Checked = true;
+                // Text that is not a number is a save error, and nothing is saved.
+                Pantalla.Campo<TextBox>(avisos, "DiasRespaldosTextBox").Text = "abc";
+                Assert.StartsWith(Recursos.Traduccion.MensajesPrincipales.ErrorAlGuardar, Pantalla.Pulsa(avisos, "GuardarButton").Single());
+                Assert.False(AvisosCorreo.CargaConfiguracion().CantidadRespaldado);
+                Pantalla.Campo<TextBox>(avisos, "DiasRespaldosTextBox").Text = "";
                 Assert.Equal(new[] { Recursos.Traduccion.MensajesPrincipales.ExitoSalvar }, Pantalla.Pulsa(avisos, "GuardarButton"));
             }
             var otro = new ConfigCorreoUserControl();
@@ -160,6 +165,9 @@ namespace Respaldo.Tests
                 Pantalla.Campo<TextBox>(pane, "RespaldoTextBox").Text = "127.0.0.1";
                 Pantalla.Campo<TextBox>(pane, "UsuarioTextBox").Text = "respaldo";
                 Pantalla.Campo<TextBox>(pane, "PasswordTextBox").Text = "mala";
+                // A port beyond what is stored is a connection error.
+                Pantalla.Campo<TextBox>(pane, "PuertoTextBox").Text = "40000";
+                Assert.StartsWith(Recursos.Traduccion.RespaldoUserControl.ErrorConexion, Pantalla.Pulsa(pane, "ComprobarConectividadButton").Single());
                 Pantalla.Campo<TextBox>(pane, "PuertoTextBox").Text = PuertoFtp.ToString();
                 Assert.StartsWith(Recursos.Traduccion.RespaldoUserControl.ErrorConexion, Pantalla.Pulsa(pane, "ComprobarConectividadButton").Single());
                 Pantalla.Campo<TextBox>(pane, "PasswordTextBox").Text = "clave";

@@ -119,6 +119,9 @@ namespace Respaldo.Tests
                 Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta + "/no-existe")));
             Assert.Empty(Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta)));
             Assert.Equal(new[] { carpeta }, Directorio.GetDirectorios().Select(d => d.Ruta));
+            // Before the first scan the file list is empty; the folder can still be removed.
+            Pantalla.Llama(ventana, "ActualizaGridDirectorios");
+            Assert.True(Pantalla.Campo<ContextMenuStrip>(ventana, "DirectorioContextMenuStrip").Enabled);
             Assert.Equal(new[] { SeguroInformaticoForm.DirectorioExiste },
                 Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta)));
             // Entering a row of the folder grid puts the clicked cell in the text box.
@@ -161,6 +164,50 @@ namespace Respaldo.Tests
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) }));
             Assert.Equal(new[] { SeguroInformaticoForm.PreguntarEliminarRegistro }, textos);
             Assert.Empty(Ficheros.GetArchivos());
+        }
+
+        [Fact]
+        public void LaVentanaMuestraElEstadoTraducidoYElAvanceDeUnArchivoGrande()
+        {
+            using (var db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
+            {
+                db.AddTofichero(new fichero { FicheroID = 1, Nombre = "a.txt", Ruta = "/datos", Tamano = 1, Estado = "PorRespaldar", UltimaModificacion = DateTime.Now });
+                db.SaveChanges();
+            }
+            Pantalla.Llama(ventana, "ActualizaGridArchivos");
+            var grid = Pantalla.Campo<DataGridView>(ventana, "ArchivosDataGridView");
+            Assert.Equal(SeguroInformaticoForm.EstadoPorRespaldar, grid.Rows[0].Cells[7].FormattedValue);
+            Assert.Equal("PorRespaldar", ((fichero)grid.Rows[0].DataBoundItem).Estado);
+
+            // The progress bar of a file over 2 GB.
+            Pantalla.Llama(ventana, "ficheros_RespaldandoArchivo", ventana, new RespaldandoArchivoEventArgs { CantidadTotalArchivos = 1, ArchivoActual = 1, TamanoArchivo = 3L << 30 });
+            Assert.Equal(3 << 20, Pantalla.Campo<ToolStripProgressBar>(ventana, "PorcientoActualToolStripProgressBar").Maximum);
+        }
+
+        /// <summary>Pause, continue, stop and back up now act on the running process only.</summary>
+        [Fact]
+        public void ElMenuDelProcesoActuaSoloSobreElProcesoEnMarcha()
+        {
+            var continuar = Pantalla.Campo<ToolStripMenuItem>(ventana, "ContinuarToolStripMenuItem");
+            bool antes = continuar.Enabled;
+            // Nothing running: pausing changes nothing.
+            Pantalla.Llama(ventana, "pausarToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal(antes, continuar.Enabled);
+            try
+            {
+                Global.EjecutandoProceso = true;
+                Pantalla.Llama(ventana, "RespaldarAhoraToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Null(Pantalla.Campo<System.Threading.Thread>(ventana, "hilo"));
+                // The mail goes on a thread of its own.
+                Global.EnvioCorreoProgramado = true;
+                Pantalla.Llama(ventana, "CorreoTimer_Tick", null, EventArgs.Empty);
+                Assert.Null(Pantalla.Campo<System.Threading.Thread>(ventana, "hilo"));
+            }
+            finally
+            {
+                Global.EjecutandoProceso = false;
+                Global.EnvioCorreoProgramado = false;
+            }
         }
 
         [Fact]
