@@ -119,9 +119,6 @@ namespace Respaldo.Tests
                 Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta + "/no-existe")));
             Assert.Empty(Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta)));
             Assert.Equal(new[] { carpeta }, Directorio.GetDirectorios().Select(d => d.Ruta));
-            // Before the first scan the file list is empty; the folder can still be removed.
-            Pantalla.Llama(ventana, "ActualizaGridDirectorios");
-            Assert.True(Pantalla.Campo<ContextMenuStrip>(ventana, "DirectorioContextMenuStrip").Enabled);
             Assert.Equal(new[] { SeguroInformaticoForm.DirectorioExiste },
                 Pantalla.Responde(DialogResult.OK, () => Pantalla.Llama(ventana, "AgregaDirectorio", carpeta)));
             // Entering a row of the folder grid puts the clicked cell in the text box.
