@@ -146,8 +146,8 @@ namespace Respaldo.Tests
             Assert.NotEqual(SeguroInformaticoForm.ResourceManager.GetString("RespaldarButton", new CultureInfo("en-US")), boton.Text);
         }
 
-        [Fact]
-        public void LaTeclaSuprimirBorraElArchivoSeleccionado()
+        /// <summary>The file grid showing one file to back up.</summary>
+        private DataGridView RejillaConUnArchivo()
         {
             using (var db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
@@ -156,6 +156,13 @@ namespace Respaldo.Tests
             }
             Pantalla.Llama(ventana, "ActualizaGridArchivos");
             var grid = Pantalla.Campo<DataGridView>(ventana, "ArchivosDataGridView");
+            return grid;
+        }
+
+        [Fact]
+        public void LaTeclaSuprimirBorraElArchivoSeleccionado()
+        {
+            var grid = RejillaConUnArchivo();
             grid.Rows[0].Selected = true;
             var textos = Pantalla.Responde(DialogResult.Yes, () =>
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) }));
@@ -166,13 +173,7 @@ namespace Respaldo.Tests
         [Fact]
         public void LaVentanaMuestraElEstadoTraducidoYElAvanceDeUnArchivoGrande()
         {
-            using (var db = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
-            {
-                db.AddTofichero(new fichero { FicheroID = 1, Nombre = "a.txt", Ruta = "/datos", Tamano = 1, Estado = "PorRespaldar", UltimaModificacion = DateTime.Now });
-                db.SaveChanges();
-            }
-            Pantalla.Llama(ventana, "ActualizaGridArchivos");
-            var grid = Pantalla.Campo<DataGridView>(ventana, "ArchivosDataGridView");
+            var grid = RejillaConUnArchivo();
             Assert.Equal(SeguroInformaticoForm.EstadoPorRespaldar, grid.Rows[0].Cells[7].FormattedValue);
             Assert.Equal("PorRespaldar", ((fichero)grid.Rows[0].DataBoundItem).Estado);
 
