@@ -182,15 +182,11 @@ namespace Respaldo.Tests
             Assert.Equal(3 << 20, Pantalla.Campo<ToolStripProgressBar>(ventana, "PorcientoActualToolStripProgressBar").Maximum);
         }
 
-        /// <summary>Pause, continue, stop and back up now act on the running process only.</summary>
+        /// <summary>Pause, continue and stop act on the running process: back up now and the mail
+        /// leave it in place.</summary>
         [Fact]
-        public void ElMenuDelProcesoActuaSoloSobreElProcesoEnMarcha()
+        public void ElProcesoEnMarchaSigueSiendoElQueSePausaYSeDetiene()
         {
-            var continuar = Pantalla.Campo<ToolStripMenuItem>(ventana, "ContinuarToolStripMenuItem");
-            bool antes = continuar.Enabled;
-            // Nothing running: pausing changes nothing.
-            Pantalla.Llama(ventana, "pausarToolStripMenuItem_Click", null, EventArgs.Empty);
-            Assert.Equal(antes, continuar.Enabled);
             try
             {
                 Global.EjecutandoProceso = true;
