@@ -1425,7 +1425,8 @@ namespace Principal
 
         /// <summary>
         /// Column 7 is Estado. Its stored enum name is shown as translated text, in the displayed
-        /// value only, and the row's color is set. Any other value is left as it is.
+        /// value only, and the row's color is set, on the state cell already as it is painted. Any
+        /// other value is left as it is.
         /// </summary>
         private void ArchivosDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -1437,19 +1438,19 @@ namespace Principal
                 {
                     case "PorRespaldar":
                         e.Value = SeguroInformaticoForm.EstadoPorRespaldar;
-                        dgvr.DefaultCellStyle.ForeColor = Color.Red;
+                        e.CellStyle.ForeColor = dgvr.DefaultCellStyle.ForeColor = Color.Red;
                         break;
                     case "Respaldando":
                         e.Value = SeguroInformaticoForm.EstadoRespaldando;
-                        dgvr.DefaultCellStyle.ForeColor = Color.Blue;
+                        e.CellStyle.ForeColor = dgvr.DefaultCellStyle.ForeColor = Color.Blue;
                         break;
                     case "Respaldado":
                         e.Value = SeguroInformaticoForm.EstadoRespaldado;
-                        dgvr.DefaultCellStyle.ForeColor = Color.Green;
+                        e.CellStyle.ForeColor = dgvr.DefaultCellStyle.ForeColor = Color.Green;
                         break;
                     case "Omitido":
                         e.Value = SeguroInformaticoForm.EstadoOmitido;
-                        dgvr.DefaultCellStyle.ForeColor = Color.Gray;
+                        e.CellStyle.ForeColor = dgvr.DefaultCellStyle.ForeColor = Color.Gray;
                         break;
                 }
             }
