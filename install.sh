@@ -10,7 +10,7 @@ cp -r "$raiz/bin/." "$destino"
 mkdir -p "${destino}Data" "${destino}Update" "${destino}Copia"
 if [ ! -f "${destino}Data/Respaldo.sdf" ]; then
     /usr/bin/python3 -c 'import sqlite3, sys; sqlite3.connect(sys.argv[1]).executescript(open(sys.argv[2]).read())' \
-        "${destino}Data/Respaldo.sdf" "$raiz/004_RespaldoDatos/Respaldo.sql"
+        "${destino}Data/Respaldo.sdf" "$raiz/Respaldo.Datos/Respaldo.sql"
 fi
 csharp -e "Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"SOFTWARE\\Seguro Informatico\").SetValue(\"InstallPath\", \"$destino\");"
 echo "Instalado en $destino"
