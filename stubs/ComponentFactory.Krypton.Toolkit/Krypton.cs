@@ -1,6 +1,6 @@
 // Stand-in for ComponentFactory.Krypton.Toolkit (Krypton Toolkit, outside WinForms control library
 // that no package registry serves). Thin subclasses of the WinForms controls with only the members
-// that 006_Principal uses; no palettes or custom drawing: the controls look like plain WinForms.
+// that Principal uses; no palettes or custom drawing: the controls look like plain WinForms.
 using System;
 using System.ComponentModel;
 using System.Drawing;
