@@ -181,17 +181,14 @@ namespace Respaldo
         {
             fichero fiche;
             DirectoryInfo[] subdir_info_list;
-            DirectoryInfo subdir_info;
             FileInfo[] file_info_list;
-            FileInfo file_info;
 
             try
             {
                 subdir_info_list = dir_info.GetDirectories();
 
-                foreach (DirectoryInfo tmp3 in subdir_info_list)
+                foreach (DirectoryInfo subdir_info in subdir_info_list)
                 {
-                    subdir_info = tmp3;
                     GetFicheros(subdir_info, file_list);
                 }
             }
@@ -205,9 +202,8 @@ namespace Respaldo
             try
             {
                 file_info_list = dir_info.GetFiles();
-                foreach (FileInfo tmp4 in file_info_list)
+                foreach (FileInfo file_info in file_info_list)
                 {
-                    file_info = tmp4;
                     fiche = new fichero();
                     fiche.Nombre = file_info.Name;
                     fiche.Ruta = file_info.DirectoryName;
