@@ -781,16 +781,16 @@ namespace Respaldo
 
                             // Crea el directorio para hacer la copia de seguridad
                             string[] rutas = rutaFTP.Split(new char[]{'/'}, StringSplitOptions.RemoveEmptyEntries);
-                            string rootc = "";
+                            string rutaParcial = "";
                             foreach (string carpeta in rutas)
                             {
-                                rootc = rootc + "/" + carpeta;
-                                if (!conexionFTP.Exists(rootc))
+                                rutaParcial = rutaParcial + "/" + carpeta;
+                                if (!conexionFTP.Exists(rutaParcial))
                                 {
                                     // Crea el directorio
                                     try
                                     {
-                                        conexionFTP.MakeDirectory(rootc);
+                                        conexionFTP.MakeDirectory(rutaParcial);
                                     }
                                     catch (Exception)
                                     { }
