@@ -407,14 +407,14 @@ namespace Respaldo
                 if (d.Count() < 1)
                     return null;
 
-                foreach (var ficheroDb in d)
+                foreach (var directorioDb in d)
                 {
-                    string directorio = ficheroDb.Ruta;
+                    string directorio = directorioDb.Ruta;
                     // A trailing backslash is added so that every stored folder path ends the same way
                     // before scanning and the substring match.
                     if (!directorio.EndsWith(@"\"))
                     {
-                        directorio = ficheroDb.Ruta + @"\";
+                        directorio = directorioDb.Ruta + @"\";
                     }
 
                     directorios.Add(directorio);
