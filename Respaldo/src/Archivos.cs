@@ -461,7 +461,7 @@ namespace Respaldo
             using (RespaldoEntities database = new RespaldoEntities(SqlHelper.GetCadenaConexion()))
             {
                 if (database.fichero.Count() > 0)
-                    sigID = (long)database.fichero.Max(c => c.FicheroID) + 1;
+                    sigID = database.fichero.Max(c => c.FicheroID) + 1;
                 else
                     sigID = 1;
             }
