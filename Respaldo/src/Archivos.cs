@@ -88,11 +88,10 @@ namespace Respaldo
                 {
                     // Name and Ruta together identify a record; more than one match makes
                     // SingleOrDefault throw InvalidOperationException.
-                    fichero fichero = (from c in database.fichero
-                                       where ((c.Nombre == archivo.NombreFichero)
-                                       && (c.Ruta == archivo.Ruta))
-                                       select c).SingleOrDefault();
-                    return fichero;
+                    return (from c in database.fichero
+                            where ((c.Nombre == archivo.NombreFichero)
+                            && (c.Ruta == archivo.Ruta))
+                            select c).SingleOrDefault();
                 }
         }
 
