@@ -311,7 +311,7 @@ namespace Respaldo
                     throw new ArgumentException(Recursos.Traduccion.RespaldoUserControl.ErrorNoTieneConfiguracion);
                 }
 
-                ftp.Host = (string)configuracion.Servidor;
+                ftp.Host = configuracion.Servidor;
                 // A missing port defaults to 21, the standard FTP control port.
                 ftp.Port = (int)(configuracion.Puerto != null ? configuracion.Puerto : (short)21);
                 // Each null column falls back to code 0, so the client gets no security, active
