@@ -76,10 +76,10 @@ namespace Respaldo
                     // of the root text, not only the leading one.
                     string mountPoint = source.Replace(volumnName, prop.SnapshotDeviceObject + @"\");
 
-                    int flag = 0;
-                    // No progress callback, no copy flags; flag stays 0, so the copy is never
+                    int cancel = 0;
+                    // No progress callback, no copy flags; cancel stays 0, so the copy is never
                     // cancelled. A failed copy throws, so the caller does not take it as done.
-                    if (!CopyFileEx(mountPoint, destination, null, 0, ref flag, 0))
+                    if (!CopyFileEx(mountPoint, destination, null, 0, ref cancel, 0))
                         throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());
                 }
             }
