@@ -180,14 +180,10 @@ namespace Respaldo
         private List<fichero> GetFicheros(DirectoryInfo dir_info, List<fichero> file_list)
         {
             fichero fiche;
-            DirectoryInfo[] subdir_info_list;
-            FileInfo[] file_info_list;
 
             try
             {
-                subdir_info_list = dir_info.GetDirectories();
-
-                foreach (DirectoryInfo subdir_info in subdir_info_list)
+                foreach (DirectoryInfo subdir_info in dir_info.GetDirectories())
                 {
                     GetFicheros(subdir_info, file_list);
                 }
@@ -201,8 +197,7 @@ namespace Respaldo
 
             try
             {
-                file_info_list = dir_info.GetFiles();
-                foreach (FileInfo file_info in file_info_list)
+                foreach (FileInfo file_info in dir_info.GetFiles())
                 {
                     fiche = new fichero();
                     fiche.Nombre = file_info.Name;
