@@ -166,8 +166,7 @@ namespace Respaldo
 
             foreach (directorio dir in directorios)
             {
-                DirectoryInfo getdir = new DirectoryInfo(dir.Ruta);
-                ficherosDesdeDirectorios.AddRange(GetFicheros(getdir, new List<fichero>()));
+                ficherosDesdeDirectorios.AddRange(GetFicheros(new DirectoryInfo(dir.Ruta), new List<fichero>()));
             }
             return ficherosDesdeDirectorios;
         }
