@@ -191,28 +191,28 @@ namespace Respaldo
 
         private void InsertaActualizacion(List<string> file_list, bool existenFicherosEnDirectorio)
         {
-            string[] array = null;
+            string[] rutasFicheros = null;
             List<Archivo> todos = new List<Archivo>();
             ArchivoEventArgs args = new ArchivoEventArgs();
             FicherosNuevos = new List<Archivo>();
             FicherosPorRespaldar = new List<Archivo>();
             FicherosModificados = new List<Archivo>();
 
-            array = file_list.ToArray();
+            rutasFicheros = file_list.ToArray();
             // Counts for the progress event: with 10 files, the third sets ArchivoActual 3 and
             // ArchivosRestantes 7.
-            args.CantidadArchivos = array.Count();
+            args.CantidadArchivos = rutasFicheros.Count();
             mensaje.Mensaje = "Obtenidos un total de " + args.CantidadArchivos + " archivos";
             OnMensajeando(this, mensaje);
 
             int i = 0;
-            foreach (var fichero in array)
+            foreach (var rutaFichero in rutasFicheros)
             {
                 i++;
                 args.ArchivoActual = i;
-                args.ArchivosRestantes = array.Count() - i;
+                args.ArchivosRestantes = rutasFicheros.Count() - i;
 
-                FileInfo fileInfo = new FileInfo(fichero);
+                FileInfo fileInfo = new FileInfo(rutaFichero);
                 Archivo archivo = new Archivo();
                 archivo.NombreFichero = fileInfo.Name;
                 archivo.FechaUltimaModificacion = fileInfo.LastWriteTime;
@@ -223,13 +223,13 @@ namespace Respaldo
                 bool fueModificado = false;
 
                 // When the database holds no records under this directory, the first file triggers
-                // a bulk insert of every path in the array and the method returns at once, so only
+                // a bulk insert of every path in rutasFicheros and the method returns at once, so only
                 // that first file is in TotalFicheros and only one progress event comes from this
                 // loop.
                 if (!existenFicherosEnDirectorio)
                 {
-                    AdicionaTodos(array);
-                    mensaje.Mensaje = "Existen " + array.Count() + " ficheros nuevos y 0 ficheros modificados";
+                    AdicionaTodos(rutasFicheros);
+                    mensaje.Mensaje = "Existen " + rutasFicheros.Count() + " ficheros nuevos y 0 ficheros modificados";
                     OnMensajeando(this, mensaje);
                     TotalFicheros = todos;
                     return;
