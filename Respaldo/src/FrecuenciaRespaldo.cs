@@ -213,7 +213,7 @@ namespace Respaldo
             {
                 DateTime respaldo;
                 DateTime actual;
-                DateTime actual2;
+                DateTime siguienteRespaldo;
 
                 var configuracion = context.configuracion.FirstOrDefault();
 
@@ -286,18 +286,18 @@ namespace Respaldo
                 else if (configuracion.Personalizado ?? false)
                 {
                     actual = DateTime.Now;
-                    actual2 = configuracion.InicioRespaldo.Value;
+                    siguienteRespaldo = configuracion.InicioRespaldo.Value;
 
-                    if (actual < actual2) return actual2;
+                    if (actual < siguienteRespaldo) return siguienteRespaldo;
                     // Without an interval the start is never moved forward: nothing is scheduled
                     if (configuracion.Dia == 0 && configuracion.Hora == 0 && configuracion.Minuto == 0) return null;
 
-                    while (actual2 < actual)
+                    while (siguienteRespaldo < actual)
                     {
-                        actual2 = actual2.AddDays(configuracion.Dia.Value).AddHours(configuracion.Hora.Value).AddMinutes(configuracion.Minuto.Value);
+                        siguienteRespaldo = siguienteRespaldo.AddDays(configuracion.Dia.Value).AddHours(configuracion.Hora.Value).AddMinutes(configuracion.Minuto.Value);
                     }
 
-                    return actual2;
+                    return siguienteRespaldo;
                 }
 
                 return null;
