@@ -338,9 +338,8 @@ namespace Respaldo
                     var query = from c in lista 
                                 where c.ToString() == dia.DayOfWeek.ToString() 
                                 select c;
-                    var count = query.Count();
                     
-                    if (query == null || count == 0)
+                    if (query == null || query.Count() == 0)
                     {
                         dia = dia.AddDays(1);
                     }
