@@ -143,11 +143,11 @@ namespace Principal
             FrecuenciaRespaldo.CambiandoFrecuencia += new CambiaFrecuenciaEventHandler(frecuencia_CambiaFrecuencia);
             AvisosCorreo.CambiaFrecuenciaCorreo += new CambiaFrecuenciaCorreoEventHandler(AvisosCorreo_CambiaFrecuenciaCorreo);
             login.EntradaConfiguracion += new EntradaConfiguracionEventHandler(login_EntradaConfiguracion);
-            ficheros.ActualizandoArchivo += new ActualizandoArchivoEventHandler(archivos_ActualizandoArchivo);
+            ficheros.ActualizandoArchivo += new ActualizandoArchivoEventHandler(ficheros_ActualizandoArchivo);
             ficheros.ProcesoTerminado += new ProcesoTerminadoEventHandler(ficheros_ProcesoTerminado);
             ficheros.ProcesoIniciado += new ProcesoIniciadoEventHandler(ficheros_ProcesoIniciado);
             ficheros.ProcesoDemorado += new ProcesoDemoradoEventHandler(ficheros_ProcesoDemorado);
-            ficheros.Mensajeando += new MensajeEventHandler(archivos_Mensajeando);
+            ficheros.Mensajeando += new MensajeEventHandler(ficheros_Mensajeando);
             ficheros.TransfiereArchivo += new TransfiereArchivoEventHandler(ficheros_TransfiereArchivo);
             ficheros.RespaldandoArchivo +=new RespaldandoArchivoEventHandler(ficheros_RespaldandoArchivo);
             SystemEvents.TimeChanged += new EventHandler(SystemEvents_TimeChanged);
@@ -713,11 +713,11 @@ namespace Principal
         /// the current index. For example, 25 of 200 shows "12 %" because the division is done in
         /// long.
         /// </summary>
-        private void archivos_ActualizandoArchivo(object sender, ArchivoEventArgs e)
+        private void ficheros_ActualizandoArchivo(object sender, ArchivoEventArgs e)
         {
             if (InvokeRequired)
             {
-                ActualizandoArchivoEventHandler del = new ActualizandoArchivoEventHandler(archivos_ActualizandoArchivo); // Actualizando desde otro hilo
+                ActualizandoArchivoEventHandler del = new ActualizandoArchivoEventHandler(ficheros_ActualizandoArchivo); // Actualizando desde otro hilo
                 this.Invoke(del, this, e);
             }
             else
@@ -739,11 +739,11 @@ namespace Principal
         /// Runs on the UI thread: a message from a worker thread is handed over through Invoke
         /// first, so the icon, the balloon and the list are set there, once.
         /// </summary>
-        private void archivos_Mensajeando(object sender, MensajeEventArgs e)
+        private void ficheros_Mensajeando(object sender, MensajeEventArgs e)
         {
             if (InvokeRequired)
             {
-                this.Invoke(new MensajeEventHandler(archivos_Mensajeando), this, e); // Actualizando desde otro hilo
+                this.Invoke(new MensajeEventHandler(ficheros_Mensajeando), this, e); // Actualizando desde otro hilo
                 return;
             }
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SeguroInformatico));
