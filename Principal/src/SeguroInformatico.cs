@@ -370,8 +370,7 @@ namespace Principal
         {
             if (InvokeRequired)
             {
-                TransfiereArchivoEventHandler del = new TransfiereArchivoEventHandler(ficheros_TransfiereArchivo); // Actualizando desde otro hilo
-                this.Invoke(del, this, e);
+                this.Invoke(new TransfiereArchivoEventHandler(ficheros_TransfiereArchivo), this, e); // Actualizando desde otro hilo
             }
             else
             {
@@ -407,8 +406,7 @@ namespace Principal
         {
             if (InvokeRequired)
             {
-                RespaldandoArchivoEventHandler del = new RespaldandoArchivoEventHandler(ficheros_RespaldandoArchivo); // Actualizando desde otro hilo
-                this.Invoke(del, this, e);
+                this.Invoke(new RespaldandoArchivoEventHandler(ficheros_RespaldandoArchivo), this, e); // Actualizando desde otro hilo
             }
             else
             {
@@ -717,8 +715,7 @@ namespace Principal
         {
             if (InvokeRequired)
             {
-                ActualizandoArchivoEventHandler del = new ActualizandoArchivoEventHandler(ficheros_ActualizandoArchivo); // Actualizando desde otro hilo
-                this.Invoke(del, this, e);
+                this.Invoke(new ActualizandoArchivoEventHandler(ficheros_ActualizandoArchivo), this, e); // Actualizando desde otro hilo
             }
             else
             {
