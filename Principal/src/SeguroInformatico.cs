@@ -386,10 +386,6 @@ namespace Principal
                     long Actual = (long)TamanoTransferido;
                     double Total = TamanoArchivo;
 
-                    // Actual is a long here but Total is a double, so this division is not
-                    // truncated. For example, 512 of 2048 bytes gives 25.0.
-                    double Porciento = (Actual * 100) / Total;
-
                     // Integer cast of the ratio times 100. For example, 1500 of 2000 gives
                     // (int)(0.75 * 100) = 75.
                     PorcientoActualToolStripStatusLabel.Text = SeguroInformaticoForm.Actual + " (" + ((int)((Actual / Total) * 100)) + " %) " 
