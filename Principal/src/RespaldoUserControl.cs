@@ -88,11 +88,11 @@ namespace Principal
                 PuertoTextBox.Text = configuracion.Puerto.ToString();
                 // A missing (null) stored value falls back to index 0, the first item in the list.
                 // The index read back must exist in the combo box's Items.
-                TipoTransferenciaComboBox.SelectedIndex = (configuracion.TipoTransferencia.HasValue ? (int)configuracion.TipoTransferencia : (short)0);
-                ModoTransferenciaComboBox.SelectedIndex = (configuracion.ModoTransferencia.HasValue ? (int)configuracion.ModoTransferencia : (short)0);
-                SeguridadComboBox.SelectedIndex = (configuracion.ProtocoloSeguridad.HasValue ? (int)configuracion.ProtocoloSeguridad : (short)0);
+                TipoTransferenciaComboBox.SelectedIndex = (configuracion.TipoTransferencia.HasValue ? (int)configuracion.TipoTransferencia : 0);
+                ModoTransferenciaComboBox.SelectedIndex = (configuracion.ModoTransferencia.HasValue ? (int)configuracion.ModoTransferencia : 0);
+                SeguridadComboBox.SelectedIndex = (configuracion.ProtocoloSeguridad.HasValue ? (int)configuracion.ProtocoloSeguridad : 0);
                 CompresionCheckBox.Checked = (configuracion.HabilitarCompresion.HasValue ? (bool)configuracion.HabilitarCompresion : false);
-                IntegridadComboBox.SelectedIndex = (configuracion.CheckeoIntegridad.HasValue ? (int)configuracion.CheckeoIntegridad : (short)0);
+                IntegridadComboBox.SelectedIndex = (configuracion.CheckeoIntegridad.HasValue ? (int)configuracion.CheckeoIntegridad : 0);
             }
         }
         private void RespaldoUserControl_Load(object sender, EventArgs e)
