@@ -300,15 +300,15 @@ namespace Principal
                     break;
                 case "RespaldoNode":
                     DescargaUserControls();
-                    RespaldoUserControl conectividadRespaldoNode = new RespaldoUserControl();
-                    this.HeaderGroup.Panel.Controls.Add(conectividadRespaldoNode);
-                    conectividadRespaldoNode.Dock = DockStyle.Fill;
+                    RespaldoUserControl respaldo = new RespaldoUserControl();
+                    this.HeaderGroup.Panel.Controls.Add(respaldo);
+                    respaldo.Dock = DockStyle.Fill;
                     break;
                 case "ServidorActualizacionNode":
                     DescargaUserControls();
-                    ActualizacionUserControl conectividadServidorNode = new ActualizacionUserControl();
-                    this.HeaderGroup.Panel.Controls.Add(conectividadServidorNode);
-                    conectividadServidorNode.Dock = DockStyle.Fill;
+                    ActualizacionUserControl actualizacion = new ActualizacionUserControl();
+                    this.HeaderGroup.Panel.Controls.Add(actualizacion);
+                    actualizacion.Dock = DockStyle.Fill;
                     break;
                 case "AvisoClienteNode":
                     DescargaUserControls();
@@ -328,9 +328,9 @@ namespace Principal
         private void CargaPrimerNodo()
         {
             RemueveUserControl();
-           FrecuenciaRespaldoControl frecuenciaNode= new FrecuenciaRespaldoControl();
-           this.HeaderGroup.Panel.Controls.Add(frecuenciaNode);
-           frecuenciaNode.Dock =DockStyle.Fill;
+           FrecuenciaRespaldoControl frecuenciaRespaldo= new FrecuenciaRespaldoControl();
+           this.HeaderGroup.Panel.Controls.Add(frecuenciaRespaldo);
+           frecuenciaRespaldo.Dock =DockStyle.Fill;
         }
 
         private void DescargaUserControls()
