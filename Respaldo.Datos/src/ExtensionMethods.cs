@@ -13,13 +13,13 @@ namespace Respaldo.Datos
         /// </summary>
         public static TResult NextId<TSource, TResult>(this ObjectSet<TSource> table, Expression<Func<TSource, TResult>> selector) where TSource : class
         {
-            TResult objectValue = table.Any<TSource>() ? table.Max<TSource, TResult>(selector) : default(TResult);
+            TResult nextId = table.Any<TSource>() ? table.Max<TSource, TResult>(selector) : default(TResult);
             // Non-int results come back as the raw maximum, not incremented.
-            if (objectValue is int)
+            if (nextId is int)
             {
-                objectValue = (TResult)(object)(((int)(object)objectValue) + 1);
+                nextId = (TResult)(object)(((int)(object)nextId) + 1);
             }
-            return objectValue;
+            return nextId;
         }
     } 
 }
