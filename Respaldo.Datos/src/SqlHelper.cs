@@ -48,9 +48,8 @@ namespace Respaldo.Datos
             // inner provider string is quoted because it contains semicolons. SQLite opens the file
             // natively, so the data path takes this platform's separator. This SQLite build has no
             // encryption, so the file takes no password.
-            string connectionString = "metadata=res://*/Data.csdl|res://*/Data.ssdl|res://*/Data.msl;provider=System.Data.SQLite.EF6;provider connection string=\"Data Source= " + (ruta
+            return "metadata=res://*/Data.csdl|res://*/Data.ssdl|res://*/Data.msl;provider=System.Data.SQLite.EF6;provider connection string=\"Data Source= " + (ruta
                 + @"Data\Respaldo.sdf").Replace('\\', Path.DirectorySeparatorChar) + ";Persist Security Info=True\"";
-            return connectionString;
         }
     }
 
