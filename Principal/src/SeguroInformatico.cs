@@ -1158,7 +1158,6 @@ namespace Principal
             RegistryKey procKey;
             procKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Seguro Informatico", false);
             string rutaOrganizacion = procKey.GetValue("InstallPath").ToString();
-            procKey.Close();
             return rutaOrganizacion;
         }
 

@@ -43,7 +43,6 @@ namespace Respaldo.Datos
             // InstallPath must end with a path separator, since the data file name is appended
             // directly; e.g. "C:\App\" gives "C:\App\Data\Respaldo.sdf".
             string ruta = key.GetValue("InstallPath").ToString();
-            key.Close();
             // Metadata names the embedded model resources and the provider is SQLite (EF6); the
             // inner provider string is quoted because it contains semicolons. SQLite opens the file
             // natively, so the data path takes this platform's separator. This SQLite build has no

@@ -281,7 +281,7 @@ namespace Respaldo
         {
             // Throws NullReferenceException if the key exists but has no InstallPath value.
             String instalacion = ruta.GetValue("InstallPath").ToString();
-            ruta.Close();
+            
             return instalacion;
         }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using Respaldo.Datos;
 using Xunit;
 
@@ -31,6 +32,38 @@ namespace Respaldo.Tests
                 Assert.Equal(5, f.TamanoRespaldo);
                 Assert.True(f.FechaRespaldo.HasValue && (DateTime.Now - f.FechaRespaldo.Value).TotalMinutes < 5);
             }
+        }
+
+        [Fact]
+        public void LeeLaCadenaDeConexionDesdeDosHilosALaVez()
+        {
+            // Every database context reads the key, on the UI thread and on the worker threads at once.
+            Instalacion.Nueva();
+            Exception error = null;
+            ThreadStart lee = () =>
+            {
+                try
+                {
+                    for (int i = 0; i < 2000; i++)
+                    {
+                        SqlHelper.GetCadenaConexion();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            };
+            Thread[] hilos = { new Thread(lee), new Thread(lee) };
+            foreach (Thread hilo in hilos)
+            {
+                hilo.Start();
+            }
+            foreach (Thread hilo in hilos)
+            {
+                hilo.Join();
+            }
+            Assert.Null(error);
         }
     }
 }
